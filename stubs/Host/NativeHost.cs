@@ -51,6 +51,8 @@ public static unsafe class NativeHost
         public string Key;
         public NativeMethod Body;
         public IntPtr Returns;
+        public IntPtr GenericDefinition;
+        public IntPtr[] TypeArguments = Array.Empty<IntPtr>();
     }
 
     private static readonly Dictionary<IntPtr, ClassRecord> classes = new();
@@ -59,6 +61,8 @@ public static unsafe class NativeHost
     private static readonly Dictionary<IntPtr, IntPtr> typeObjects = new();
     private static readonly Dictionary<IntPtr, FieldRecord> fields = new();
     private static readonly Dictionary<IntPtr, MethodRecord> methods = new();
+    private static readonly Dictionary<IntPtr, IntPtr> methodObjects = new();
+    [ThreadStatic] private static IntPtr invokedMethod;
     private static int fieldCount;
 
     private static IntPtr Allocate(int size) => (IntPtr)NativeMemory.AllocZeroed((nuint)size);
@@ -179,6 +183,37 @@ public static unsafe class NativeHost
 
     public static IntPtr GetMethod(IntPtr klass, long token) => GetMethod(klass, token.ToString());
 
+    /// <summary>Closes a generic method over type arguments; the same arguments give the same method.</summary>
+    public static IntPtr CloseGenericMethod(IntPtr method, IntPtr[] typeArguments)
+    {
+        var definition = Method(method);
+        var closed = GetMethod(definition.Class, $"{definition.Key}[{string.Join(",", typeArguments)}]");
+        Method(closed).GenericDefinition = method;
+        Method(closed).TypeArguments = (IntPtr[])typeArguments.Clone();
+        return closed;
+    }
+
+    /// <summary>The method a body is running for (a closed generic method, where one was invoked).</summary>
+    public static IntPtr InvokedMethod => invokedMethod;
+
+    /// <summary>The type arguments a closed generic method was made with.</summary>
+    public static IntPtr[] MethodTypeArguments(IntPtr method) => (IntPtr[])Method(method).TypeArguments.Clone();
+
+    /// <summary>The native MethodInfo object of a method, one per method; it holds the method in its first slot.</summary>
+    public static IntPtr MethodObject(IntPtr method)
+    {
+        Method(method);
+        if (!methodObjects.TryGetValue(method, out var obj))
+        {
+            obj = NewObject(GetClass("mscorlib.dll", "System.Reflection", "RuntimeMethodInfo"));
+            *(IntPtr*)Unbox(obj) = method;
+            methodObjects[method] = obj;
+        }
+        return obj;
+    }
+
+    public static IntPtr MethodOfObject(IntPtr methodObject) => *(IntPtr*)Unbox(methodObject);
+
     private static MethodRecord Method(IntPtr method) =>
         methods.TryGetValue(method, out var record) ? record : throw new ArgumentException($"0x{method:x} is no native method");
 
@@ -221,15 +256,19 @@ public static unsafe class NativeHost
             return IntPtr.Zero;
         }
         var implemented = record;
-        var klass = Record(record.Class);
+        if (implemented.Body == null && record.GenericDefinition != IntPtr.Zero)
+            implemented = methods[record.GenericDefinition];
+        var klass = Record(implemented.Class);
         if (implemented.Body == null && klass.GenericDefinition != IntPtr.Zero
-            && Record(klass.GenericDefinition).Methods.TryGetValue(record.Key, out var open))
+            && Record(klass.GenericDefinition).Methods.TryGetValue(implemented.Key, out var open))
             implemented = methods[open];
         if (implemented.Body == null)
         {
             exception = NewException($"the native method {record.Key} of {ClassName(record.Class)} has no body");
             return IntPtr.Zero;
         }
+        var outer = invokedMethod;
+        invokedMethod = method;
         try
         {
             var result = implemented.Body(obj, args);
@@ -239,6 +278,10 @@ public static unsafe class NativeHost
         {
             exception = NewException(thrown.Message);
             return IntPtr.Zero;
+        }
+        finally
+        {
+            invokedMethod = outer;
         }
     }
 

@@ -71,6 +71,10 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => NativeHost.VirtualMethod(obj, method);
 
+        public static IntPtr il2cpp_method_get_object(IntPtr method, IntPtr refclass) => NativeHost.MethodObject(method);
+
+        public static IntPtr il2cpp_method_get_from_reflection(IntPtr method) => NativeHost.MethodOfObject(method);
+
         public static IntPtr il2cpp_object_new(IntPtr klass) => NativeHost.NewObject(klass);
 
         public static IntPtr il2cpp_object_unbox(IntPtr obj) => NativeHost.Unbox(obj);
