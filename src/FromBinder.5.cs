@@ -17,6 +17,16 @@ public partial class FromBinder
 {
 	public sealed partial class __c__DisplayClass62_2 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr_ctx;
+
+		private static readonly nint NativeFieldInfoPtr_monoBehaviour;
+
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr__FromComponentsInChildrenBase_b__2_Internal_Boolean_Component_0;
+
+		private static readonly nint NativeMethodInfoPtr__FromComponentsInChildrenBase_b__3_Internal_Boolean_Component_0;
+
 		/// <summary>
 		/// Reads and writes the captured lookup context stored in the native closure object; a null
 		/// native pointer comes back as null rather than as an empty wrapper.

@@ -7,8 +7,23 @@ namespace Zenject
 {
     public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
     {
+        static FromBinder()
+        {
+            Il2CppClassPointerStore<FromBinder>.NativeClassPtr = IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FromBinder");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FromBinder>.NativeClassPtr);
+        }
+        public FromBinder(IntPtr pointer) : base(pointer) { }
+
         public sealed partial class __c__DisplayClass55_0 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_createNew;
+            static __c__DisplayClass55_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass55_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FromBinder>.NativeClassPtr, "<>c__DisplayClass55_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass55_0>.NativeClassPtr);
+                NativeFieldInfoPtr_createNew = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass55_0>.NativeClassPtr, "createNew");
+            }
+            public __c__DisplayClass55_0(IntPtr pointer) : base(pointer) { }
             public unsafe bool createNew
             {
                 get

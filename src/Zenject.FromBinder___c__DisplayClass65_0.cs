@@ -12,6 +12,20 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 {
 	public sealed partial class __c__DisplayClass65_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_concreteType;
+
+		static __c__DisplayClass65_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass65_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FromBinder>.NativeClassPtr, "<>c__DisplayClass65_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass65_0>.NativeClassPtr);
+			NativeFieldInfoPtr_concreteType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass65_0>.NativeClassPtr, "concreteType");
+		}
+
+		public __c__DisplayClass65_0(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		public unsafe Il2CppSystem.Type concreteType
 		{
 			get
