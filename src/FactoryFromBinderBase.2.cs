@@ -374,6 +374,23 @@ namespace Zenject
                 IntPtr value;
                 return (value = intPtr2) != IntPtr.Zero ? new Zenject.IProvider(value) : (Zenject.IProvider)null;
             }
+
+            static __c__DisplayClass29_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Zenject.FactoryFromBinderBase>.NativeClassPtr, "<>c__DisplayClass29_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr);
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_gameObjectInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, "gameObjectInfo");
+                NativeFieldInfoPtr_prefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, "prefab");
+                // src gives no token for these two methods: they are found by name and signature.
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__FromNewComponentOnNewPrefab_b__0_Internal_IProvider_DiContainer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, false, "<FromNewComponentOnNewPrefab>b__0", "Zenject.IProvider", "Zenject.DiContainer");
+            }
+
+            public __c__DisplayClass29_0(IntPtr pointer)
+                : base(pointer)
+            {
+            }
         }
     }
 }

@@ -11,8 +11,38 @@ namespace Zenject;
 
 public partial class FactoryFromBinderBase : ScopeConcreteIdArgConditionCopyNonLazyBinder
 {
+	static FactoryFromBinderBase()
+	{
+		Il2CppClassPointerStore<FactoryFromBinderBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinderBase");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FactoryFromBinderBase>.NativeClassPtr);
+	}
+
+	public FactoryFromBinderBase(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
 	public sealed partial class __c__DisplayClass20_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_instance;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__FromInstance_b__0_Internal_IProvider_DiContainer_0;
+
+		[CallerCount(1864)]
+		[CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe __c__DisplayClass20_0()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr))
+		{
+			IntPtr intPtr = default(IntPtr);
+			void** param_ = null;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 491948, XrefRangeEnd = 491952, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
 		public unsafe IProvider _FromInstance_b__0(DiContainer container)
