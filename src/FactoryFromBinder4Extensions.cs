@@ -1,6 +1,7 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Zenject;
 
 namespace Zenject
@@ -23,6 +24,21 @@ namespace Zenject
 		private static readonly IntPtr NativeMethodInfoPtr_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0;
 		private static readonly IntPtr NativeMethodInfoPtr_FromPoolableMemoryPool_WithMemoryPool_0;
 		private static readonly IntPtr NativeMethodInfoPtr_FromPoolableMemoryPool_WithMemoryPool_Generator_0;
+
+		static FactoryFromBinder4Extensions()
+		{
+			// A static class cannot be the type argument of Il2CppClassPointerStore, so its class pointer
+			// is looked up where it is needed. src gives no token for these methods: they are found by name.
+			IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder4Extensions");
+			IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+			FactoryFromBinder4Extensions.NativeMethodInfoPtr_FromIFactory_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_Action_1_ConcreteBinderGeneric_1_IFactory_5_TParam1_TParam2_TParam3_TParam4_TContract_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "FromIFactory", "Zenject.ArgConditionCopyNonLazyBinder", "Zenject.FactoryFromBinder<TParam1,TParam2,TParam3,TParam4,TContract>", "System.Action<Zenject.ConcreteBinderGeneric<Zenject.IFactory<TParam1,TParam2,TParam3,TParam4,TContract>>>");
+			FactoryFromBinder4Extensions.NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "FromPoolableMemoryPool", "Zenject.ArgConditionCopyNonLazyBinder", "Zenject.FactoryFromBinder<TParam1,TParam2,TParam3,TParam4,TContract>");
+			FactoryFromBinder4Extensions.NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "FromPoolableMemoryPool", "Zenject.ArgConditionCopyNonLazyBinder", "Zenject.FactoryFromBinder<TParam1,TParam2,TParam3,TParam4,TContract>", "System.Action<Zenject.MemoryPoolInitialSizeMaxSizeBinder<TContract>>");
+			FactoryFromBinder4Extensions.NativeMethodInfoPtr_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "FromMonoPoolableMemoryPool", "Zenject.ArgConditionCopyNonLazyBinder", "Zenject.FactoryFromBinder<TParam1,TParam2,TParam3,TParam4,TContract>");
+			FactoryFromBinder4Extensions.NativeMethodInfoPtr_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "FromMonoPoolableMemoryPool", "Zenject.ArgConditionCopyNonLazyBinder", "Zenject.FactoryFromBinder<TParam1,TParam2,TParam3,TParam4,TContract>", "System.Action<Zenject.MemoryPoolInitialSizeMaxSizeBinder<TContract>>");
+			FactoryFromBinder4Extensions.NativeMethodInfoPtr_FromPoolableMemoryPool_WithMemoryPool_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "FromPoolableMemoryPool", "Zenject.ArgConditionCopyNonLazyBinder", "Zenject.FactoryFromBinder<TParam1,TParam2,TParam3,TParam4,TContract>");
+			FactoryFromBinder4Extensions.NativeMethodInfoPtr_FromPoolableMemoryPool_WithMemoryPool_Generator_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "FromPoolableMemoryPool", "Zenject.ArgConditionCopyNonLazyBinder", "Zenject.FactoryFromBinder<TParam1,TParam2,TParam3,TParam4,TContract>", "System.Action<Zenject.MemoryPoolInitialSizeMaxSizeBinder<TContract>>");
+		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -211,28 +227,88 @@ namespace Zenject
 		private sealed class MethodInfoStoreGeneric_FromIFactory_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_Action_1_ConcreteBinderGeneric_1_IFactory_5_TParam1_TParam2_TParam3_TParam4_TContract_0<TParam1, TParam2, TParam3, TParam4, TContract>
 		{
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_FromIFactory_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_Action_1_ConcreteBinderGeneric_1_IFactory_5_TParam1_TParam2_TParam3_TParam4_TContract_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(FactoryFromBinder4Extensions.NativeMethodInfoPtr_FromIFactory_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_Action_1_ConcreteBinderGeneric_1_IFactory_5_TParam1_TParam2_TParam3_TParam4_TContract_0, IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder4Extensions"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		private sealed class MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_0<TParam1, TParam2, TParam3, TParam4, TContract>
 		{
 
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(FactoryFromBinder4Extensions.NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_0, IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder4Extensions"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		private sealed class MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0<TParam1, TParam2, TParam3, TParam4, TContract>
 		{
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(FactoryFromBinder4Extensions.NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0, IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder4Extensions"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		private sealed class MethodInfoStoreGeneric_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_0<TParam1, TParam2, TParam3, TParam4, TContract>
 		{
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(FactoryFromBinder4Extensions.NativeMethodInfoPtr_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_0, IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder4Extensions"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		private sealed class MethodInfoStoreGeneric_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0<TParam1, TParam2, TParam3, TParam4, TContract>
 		{
 
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(FactoryFromBinder4Extensions.NativeMethodInfoPtr_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0, IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder4Extensions"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		/// <summary>
@@ -243,12 +319,38 @@ namespace Zenject
 		{
 
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(FactoryFromBinder4Extensions.NativeMethodInfoPtr_FromPoolableMemoryPool_WithMemoryPool_0, IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder4Extensions"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TMemoryPool>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		private sealed class MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>
 		{
 
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(FactoryFromBinder4Extensions.NativeMethodInfoPtr_FromPoolableMemoryPool_WithMemoryPool_Generator_0, IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder4Extensions"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TMemoryPool>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		[ObfuscatedName("Zenject.FactoryFromBinder4Extensions/<>c__DisplayClass0_0`5")]
@@ -308,6 +410,22 @@ namespace Zenject
 				{
 					*(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FactoryFromBinder4Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TContract>.NativeFieldInfoPtr_factoryId)) = value;
 				}
+			}
+
+			static __c__DisplayClass0_0()
+			{
+				Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TContract>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder4Extensions"), "<>c__DisplayClass0_0`5"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr))
+				})).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TContract>>.NativeClassPtr);
+				FactoryFromBinder4Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TContract>.NativeFieldInfoPtr_factoryId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TContract>>.NativeClassPtr, "factoryId");
+				FactoryFromBinder4Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TContract>>.NativeClassPtr, false, ".ctor", "System.Void");
+				FactoryFromBinder4Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__FromIFactory_b__0_Internal_IProvider_DiContainer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TContract>>.NativeClassPtr, false, "<FromIFactory>b__0", "Zenject.IProvider", "Zenject.DiContainer");
 			}
 
 			/// <summary>
@@ -385,6 +503,23 @@ namespace Zenject
 				}
 			}
 
+			static __c__1()
+			{
+				Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TContract>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder4Extensions"), "<>c__1`5"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr))
+				})).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TContract>>.NativeClassPtr);
+				FactoryFromBinder4Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TContract>.NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TContract>>.NativeClassPtr, "<>9");
+				FactoryFromBinder4Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TContract>.NativeFieldInfoPtr___9__1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TContract>>.NativeClassPtr, "<>9__1_0");
+				FactoryFromBinder4Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TContract>>.NativeClassPtr, false, ".ctor", "System.Void");
+				FactoryFromBinder4Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__FromPoolableMemoryPool_b__1_0_Internal_Void_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TContract>>.NativeClassPtr, false, "<FromPoolableMemoryPool>b__1_0", "System.Void", "Zenject.MemoryPoolInitialSizeMaxSizeBinder<TContract>");
+			}
+
 			public __c__1(IntPtr pointer) : base(pointer)
 			{
 			}
@@ -446,6 +581,23 @@ namespace Zenject
 				{
 					IL2CPP.il2cpp_field_static_set_value(FactoryFromBinder4Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TContract>.NativeFieldInfoPtr___9__3_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
+			}
+
+			static __c__3()
+			{
+				Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TContract>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder4Extensions"), "<>c__3`5"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr))
+				})).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TContract>>.NativeClassPtr);
+				FactoryFromBinder4Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TContract>.NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TContract>>.NativeClassPtr, "<>9");
+				FactoryFromBinder4Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TContract>.NativeFieldInfoPtr___9__3_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TContract>>.NativeClassPtr, "<>9__3_0");
+				FactoryFromBinder4Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TContract>>.NativeClassPtr, false, ".ctor", "System.Void");
+				FactoryFromBinder4Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__FromMonoPoolableMemoryPool_b__3_0_Internal_Void_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TContract>>.NativeClassPtr, false, "<FromMonoPoolableMemoryPool>b__3_0", "System.Void", "Zenject.MemoryPoolInitialSizeMaxSizeBinder<TContract>");
 			}
 
 			public __c__3(IntPtr pointer) : base(pointer)
@@ -511,6 +663,24 @@ namespace Zenject
 				}
 			}
 
+			static __c__5()
+			{
+				Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder4Extensions"), "<>c__5`6"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TMemoryPool>.NativeClassPtr))
+				})).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>>.NativeClassPtr);
+				FactoryFromBinder4Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>>.NativeClassPtr, "<>9");
+				FactoryFromBinder4Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.NativeFieldInfoPtr___9__5_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>>.NativeClassPtr, "<>9__5_0");
+				FactoryFromBinder4Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>>.NativeClassPtr, false, ".ctor", "System.Void");
+				FactoryFromBinder4Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.NativeMethodInfoPtr__FromPoolableMemoryPool_b__5_0_Internal_Void_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>>.NativeClassPtr, false, "<FromPoolableMemoryPool>b__5_0", "System.Void", "Zenject.MemoryPoolInitialSizeMaxSizeBinder<TContract>");
+			}
+
 			public __c__5(IntPtr pointer) : base(pointer)
 			{
 			}
@@ -573,6 +743,23 @@ namespace Zenject
 				{
 					*(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FactoryFromBinder4Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.NativeFieldInfoPtr_poolId)) = value;
 				}
+			}
+
+			static __c__DisplayClass6_0()
+			{
+				Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder4Extensions"), "<>c__DisplayClass6_0`6"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TMemoryPool>.NativeClassPtr))
+				})).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>>.NativeClassPtr);
+				FactoryFromBinder4Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.NativeFieldInfoPtr_poolId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>>.NativeClassPtr, "poolId");
+				FactoryFromBinder4Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>>.NativeClassPtr, false, ".ctor", "System.Void");
+				FactoryFromBinder4Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.NativeMethodInfoPtr__FromPoolableMemoryPool_b__0_Internal_IProvider_DiContainer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>>.NativeClassPtr, false, "<FromPoolableMemoryPool>b__0", "Zenject.IProvider", "Zenject.DiContainer");
 			}
 
 			public __c__DisplayClass6_0(IntPtr pointer) : base(pointer)

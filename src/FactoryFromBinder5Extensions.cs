@@ -2,6 +2,7 @@ using System;
 using UnityEngine;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Zenject
 {
@@ -160,6 +161,21 @@ namespace Zenject
 
 		private static readonly IntPtr NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_1;
 
+		static FactoryFromBinder5Extensions()
+		{
+			// A static class cannot be the type argument of Il2CppClassPointerStore, so its class pointer
+			// is looked up where it is needed. src gives no token for these methods: they are found by name.
+			IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder5Extensions");
+			IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+			FactoryFromBinder5Extensions.NativeMethodInfoPtr_FromIFactory_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_Action_1_ConcreteBinderGeneric_1_IFactory_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "FromIFactory", "Zenject.ArgConditionCopyNonLazyBinder", "Zenject.FactoryFromBinder<TParam1,TParam2,TParam3,TParam4,TParam5,TContract>", "System.Action<Zenject.ConcreteBinderGeneric<Zenject.IFactory<TParam1,TParam2,TParam3,TParam4,TParam5,TContract>>>");
+			FactoryFromBinder5Extensions.NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "FromPoolableMemoryPool", "Zenject.ArgConditionCopyNonLazyBinder", "Zenject.FactoryFromBinder<TParam1,TParam2,TParam3,TParam4,TParam5,TContract>");
+			FactoryFromBinder5Extensions.NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "FromPoolableMemoryPool", "Zenject.ArgConditionCopyNonLazyBinder", "Zenject.FactoryFromBinder<TParam1,TParam2,TParam3,TParam4,TParam5,TContract>", "System.Action<Zenject.MemoryPoolInitialSizeMaxSizeBinder<TContract>>");
+			FactoryFromBinder5Extensions.NativeMethodInfoPtr_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "FromMonoPoolableMemoryPool", "Zenject.ArgConditionCopyNonLazyBinder", "Zenject.FactoryFromBinder<TParam1,TParam2,TParam3,TParam4,TParam5,TContract>");
+			FactoryFromBinder5Extensions.NativeMethodInfoPtr_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "FromMonoPoolableMemoryPool", "Zenject.ArgConditionCopyNonLazyBinder", "Zenject.FactoryFromBinder<TParam1,TParam2,TParam3,TParam4,TParam5,TContract>", "System.Action<Zenject.MemoryPoolInitialSizeMaxSizeBinder<TContract>>");
+			FactoryFromBinder5Extensions.NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_1 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "FromPoolableMemoryPool", "Zenject.ArgConditionCopyNonLazyBinder", "Zenject.FactoryFromBinder<TParam1,TParam2,TParam3,TParam4,TParam5,TContract>");
+			FactoryFromBinder5Extensions.NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_1 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "FromPoolableMemoryPool", "Zenject.ArgConditionCopyNonLazyBinder", "Zenject.FactoryFromBinder<TParam1,TParam2,TParam3,TParam4,TParam5,TContract>", "System.Action<Zenject.MemoryPoolInitialSizeMaxSizeBinder<TContract>>");
+		}
+
 		/// <summary>
 		/// Holds the resolved method pointer for one concrete set of type arguments. As a generic
 		/// static, every instantiation gets its own slot.
@@ -167,36 +183,129 @@ namespace Zenject
 		private sealed class MethodInfoStoreGeneric_FromIFactory_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_Action_1_ConcreteBinderGeneric_1_IFactory_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>
 		{
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_FromIFactory_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_Action_1_ConcreteBinderGeneric_1_IFactory_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(FactoryFromBinder5Extensions.NativeMethodInfoPtr_FromIFactory_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_Action_1_ConcreteBinderGeneric_1_IFactory_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_0, IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder5Extensions"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam5>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		private sealed class MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>
 		{
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(FactoryFromBinder5Extensions.NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_0, IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder5Extensions"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam5>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		private sealed class MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>
 		{
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(FactoryFromBinder5Extensions.NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0, IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder5Extensions"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam5>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		private sealed class MethodInfoStoreGeneric_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>
 		{
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(FactoryFromBinder5Extensions.NativeMethodInfoPtr_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_0, IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder5Extensions"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam5>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		private sealed class MethodInfoStoreGeneric_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>
 		{
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(FactoryFromBinder5Extensions.NativeMethodInfoPtr_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0, IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder5Extensions"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam5>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		private sealed class MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract, TMemoryPool>
 		{
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(FactoryFromBinder5Extensions.NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_1, IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder5Extensions"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam5>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TMemoryPool>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		private sealed class MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract, TMemoryPool>
 		{
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(FactoryFromBinder5Extensions.NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_1, IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder5Extensions"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam5>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TMemoryPool>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		/// <summary>
@@ -226,6 +335,24 @@ namespace Zenject
 				IntPtr exception;
 				IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder5Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>.NativeMethodInfoPtr__FromMonoPoolableMemoryPool_b__3_0_Internal_Void_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
+			}
+
+			static __c__3()
+			{
+				Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder5Extensions"), "<>c__3`6"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam5>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr))
+				})).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>>.NativeClassPtr);
+				FactoryFromBinder5Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>.NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>>.NativeClassPtr, "<>9");
+				FactoryFromBinder5Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>.NativeFieldInfoPtr___9__3_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>>.NativeClassPtr, "<>9__3_0");
+				FactoryFromBinder5Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>>.NativeClassPtr, false, ".ctor", "System.Void");
+				FactoryFromBinder5Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>.NativeMethodInfoPtr__FromMonoPoolableMemoryPool_b__3_0_Internal_Void_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>>.NativeClassPtr, false, "<FromMonoPoolableMemoryPool>b__3_0", "System.Void", "Zenject.MemoryPoolInitialSizeMaxSizeBinder<TContract>");
 			}
 
 			/// <summary>
@@ -310,6 +437,25 @@ namespace Zenject
 				IntPtr exception;
 				IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder5Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TParam5, TContract, TMemoryPool>.NativeMethodInfoPtr__FromPoolableMemoryPool_b__5_0_Internal_Void_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
+			}
+
+			static __c__5()
+			{
+				Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TParam5, TContract, TMemoryPool>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder5Extensions"), "<>c__5`7"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam5>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TMemoryPool>.NativeClassPtr))
+				})).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TParam5, TContract, TMemoryPool>>.NativeClassPtr);
+				FactoryFromBinder5Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TParam5, TContract, TMemoryPool>.NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TParam5, TContract, TMemoryPool>>.NativeClassPtr, "<>9");
+				FactoryFromBinder5Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TParam5, TContract, TMemoryPool>.NativeFieldInfoPtr___9__5_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TParam5, TContract, TMemoryPool>>.NativeClassPtr, "<>9__5_0");
+				FactoryFromBinder5Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TParam5, TContract, TMemoryPool>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TParam5, TContract, TMemoryPool>>.NativeClassPtr, false, ".ctor", "System.Void");
+				FactoryFromBinder5Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TParam5, TContract, TMemoryPool>.NativeMethodInfoPtr__FromPoolableMemoryPool_b__5_0_Internal_Void_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TParam5, TContract, TMemoryPool>>.NativeClassPtr, false, "<FromPoolableMemoryPool>b__5_0", "System.Void", "Zenject.MemoryPoolInitialSizeMaxSizeBinder<TContract>");
 			}
 
 			public __c__5(IntPtr pointer) : base(pointer)
@@ -409,6 +555,24 @@ namespace Zenject
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
+			static __c__1()
+			{
+				Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder5Extensions"), "<>c__1`6"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam5>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr))
+				})).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>>.NativeClassPtr);
+				FactoryFromBinder5Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>.NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>>.NativeClassPtr, "<>9");
+				FactoryFromBinder5Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>.NativeFieldInfoPtr___9__1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>>.NativeClassPtr, "<>9__1_0");
+				FactoryFromBinder5Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>>.NativeClassPtr, false, ".ctor", "System.Void");
+				FactoryFromBinder5Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>.NativeMethodInfoPtr__FromPoolableMemoryPool_b__1_0_Internal_Void_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>>.NativeClassPtr, false, "<FromPoolableMemoryPool>b__1_0", "System.Void", "Zenject.MemoryPoolInitialSizeMaxSizeBinder<TContract>");
+			}
+
 			public __c__1(IntPtr pointer) : base(pointer)
 			{
 			}
@@ -448,6 +612,23 @@ namespace Zenject
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder5Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>.NativeMethodInfoPtr__FromIFactory_b__0_Internal_IProvider_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return result == IntPtr.Zero ? null : new IProvider(result);
+			}
+
+			static __c__DisplayClass0_0()
+			{
+				Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder5Extensions"), "<>c__DisplayClass0_0`6"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam5>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr))
+				})).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>>.NativeClassPtr);
+				FactoryFromBinder5Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>.NativeFieldInfoPtr_factoryId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>>.NativeClassPtr, "factoryId");
+				FactoryFromBinder5Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>>.NativeClassPtr, false, ".ctor", "System.Void");
+				FactoryFromBinder5Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>.NativeMethodInfoPtr__FromIFactory_b__0_Internal_IProvider_DiContainer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>>.NativeClassPtr, false, "<FromIFactory>b__0", "Zenject.IProvider", "Zenject.DiContainer");
 			}
 
 			public __c__DisplayClass0_0(IntPtr pointer) : base(pointer)
@@ -512,6 +693,24 @@ namespace Zenject
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
             private static readonly IntPtr NativeMethodInfoPtr__FromPoolableMemoryPool_b__0_Internal_IProvider_DiContainer_0;
+
+            static __c__DisplayClass6_0()
+            {
+                Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract, TMemoryPool>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder5Extensions"), "<>c__DisplayClass6_0`7"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+                {
+                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)),
+                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)),
+                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)),
+                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)),
+                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam5>.NativeClassPtr)),
+                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr)),
+                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TMemoryPool>.NativeClassPtr))
+                })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract, TMemoryPool>>.NativeClassPtr);
+                FactoryFromBinder5Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract, TMemoryPool>.NativeFieldInfoPtr_poolId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract, TMemoryPool>>.NativeClassPtr, "poolId");
+                FactoryFromBinder5Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract, TMemoryPool>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract, TMemoryPool>>.NativeClassPtr, false, ".ctor", "System.Void");
+                FactoryFromBinder5Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract, TMemoryPool>.NativeMethodInfoPtr__FromPoolableMemoryPool_b__0_Internal_IProvider_DiContainer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FactoryFromBinder5Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TParam5, TContract, TMemoryPool>>.NativeClassPtr, false, "<FromPoolableMemoryPool>b__0", "Zenject.IProvider", "Zenject.DiContainer");
+            }
 
             /// <summary>
             /// Wraps an existing native object without running its constructor.
