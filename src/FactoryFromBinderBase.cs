@@ -32,8 +32,6 @@ public partial class FactoryFromBinderBase : ScopeConcreteIdArgConditionCopyNonL
 
 		private static readonly IntPtr NativeMethodInfoPtr__FromInstance_b__0_Internal_IProvider_DiContainer_0;
 
-		[CallerCount(1864)]
-		[CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass20_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr))
 		{
