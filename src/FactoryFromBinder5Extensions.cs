@@ -165,6 +165,7 @@ namespace Zenject
 		{
 			// A static class cannot be the type argument of Il2CppClassPointerStore, so its class pointer
 			// is looked up where it is needed. src gives no token for these methods: they are found by name.
+			// The TMemoryPool overloads of FromPoolableMemoryPool share name and signature with those without it, so each pair gets one native method.
 			IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder5Extensions");
 			IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
 			FactoryFromBinder5Extensions.NativeMethodInfoPtr_FromIFactory_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_Action_1_ConcreteBinderGeneric_1_IFactory_6_TParam1_TParam2_TParam3_TParam4_TParam5_TContract_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "FromIFactory", "Zenject.ArgConditionCopyNonLazyBinder", "Zenject.FactoryFromBinder<TParam1,TParam2,TParam3,TParam4,TParam5,TContract>", "System.Action<Zenject.ConcreteBinderGeneric<Zenject.IFactory<TParam1,TParam2,TParam3,TParam4,TParam5,TContract>>>");

@@ -63,7 +63,7 @@ public unsafe class FactoryExtensionTests
     }
 
     [Fact]
-    public void EachPoolOverloadReachesItsOwnNativeMethod()
+    public void EachPoolOverloadReachesItsNativeMethodAndTheMemoryPoolOverloadIsToldApartByItsTypeArguments()
     {
         string ran = null;
         void Body(string name, params string[] parameters) => NativeHost.Implement(Open(Extensions4, name, parameters), (self, args) =>
