@@ -1326,6 +1326,7 @@ namespace Zenject.Internal
             // Resolves the native class first, because every field and method lookup below is
             // keyed by this class pointer and would fail if it were still unset.
             Il2CppClassPointerStore<ReflectionTypeAnalyzer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject.Internal", "ReflectionTypeAnalyzer");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReflectionTypeAnalyzer>.NativeClassPtr);
             // Looks up the field by name rather than by token, so this lookup breaks if the native
             // field is renamed.
             ReflectionTypeAnalyzer.NativeFieldInfoPtr__injectAttributeTypes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionTypeAnalyzer>.NativeClassPtr, "_injectAttributeTypes");

@@ -11,7 +11,18 @@ namespace Program.Tests;
 /// <summary>J12: reflection analysis.</summary>
 public unsafe class ReflectionAnalyzerTests
 {
-    private static readonly IntPtr AnalyzerClass = Il2CppClassPointerStore<Analyzer>.NativeClassPtr;
+    private static readonly IntPtr AnalyzerClass;
+
+    private static int nativeStaticInitializerRuns;
+
+    static ReflectionAnalyzerTests()
+    {
+        // The native static initializer gets its body before anything touches the proxy, so the
+        // proxy's own static constructor is what has to run it.
+        var native = NativeHost.GetClass("Zenject.dll", "Zenject.Internal", "ReflectionTypeAnalyzer");
+        NativeHost.Implement(NativeHost.GetMethod(native, ".cctor"), (self, args) => nativeStaticInitializerRuns++);
+        AnalyzerClass = Il2CppClassPointerStore<Analyzer>.NativeClassPtr;
+    }
 
     private static IntPtr BoolClass => Il2CppClassPointerStore<bool>.NativeClassPtr;
 
@@ -51,6 +62,14 @@ public unsafe class ReflectionAnalyzerTests
 
         Assert.Equal(new[] { Game.Class("J12FirstAttribute"), Game.Class("J12SecondAttribute") }, reached.ConvertAll(r => r.TypeArgument));
         Assert.NotEqual(reached[0].Method, reached[1].Method);
+    }
+
+    [Fact]
+    public void TheNativeStaticInitializerRunsOnceBeforeTheStaticSetIsRead()
+    {
+        _ = Analyzer._injectAttributeTypes;
+
+        Assert.Equal(1, nativeStaticInitializerRuns);
     }
 
     [Fact]
