@@ -89,8 +89,8 @@ public unsafe class FromBinderTests
     [Fact]
     public void CachedDelegateAndOuterClosureWrittenInOneFileAreWhatTheLambdaOfTheOtherReads()
     {
-        // __c__DisplayClass68_1.cs resolves the fields and holds the container and concreteType properties;
-        // FromBinder.6.cs holds the outer-closure and cached-delegate properties.
+        // FromBinder.DisplayClass68_1.cs resolves the fields and holds the container and concreteType properties;
+        // FromBinder.DisplayClasses68To72.cs holds the outer-closure and cached-delegate properties.
         var closureClass = Il2CppClassPointerStore<FromBinder.__c__DisplayClass68_1>.NativeClassPtr;
         var outerClass = Il2CppClassPointerStore<FromBinder.__c__DisplayClass68_0>.NativeClassPtr;
         NativeHost.Implement(Game.Method(closureClass, 100664634), (self, args) => 0);
