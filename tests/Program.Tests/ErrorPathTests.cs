@@ -7,7 +7,7 @@ using Zenject.Internal;
 
 namespace Program.Tests;
 
-/// <summary>The error paths the jobs rest on.</summary>
+/// <summary>The error paths the proxies rest on.</summary>
 public unsafe class ErrorPathTests
 {
     [Fact]

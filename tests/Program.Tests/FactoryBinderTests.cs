@@ -6,7 +6,7 @@ using Zenject;
 
 namespace Program.Tests;
 
-/// <summary>J7, J8, J10: factory binders and their closures.</summary>
+/// <summary>Factory binders and their closures.</summary>
 public unsafe class FactoryBinderTests
 {
     private static (IntPtr Self, IntPtr A0, IntPtr A1, IntPtr A2, IntPtr A3) received;

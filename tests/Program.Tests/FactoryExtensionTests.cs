@@ -6,7 +6,7 @@ using Zenject;
 
 namespace Program.Tests;
 
-/// <summary>J9: factory extensions for four and five arguments.</summary>
+/// <summary>Factory extensions for four and five arguments.</summary>
 public unsafe class FactoryExtensionTests
 {
     private const string Result = "Zenject.ArgConditionCopyNonLazyBinder";

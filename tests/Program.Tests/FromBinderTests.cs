@@ -7,7 +7,7 @@ using Zenject;
 
 namespace Program.Tests;
 
-/// <summary>J6: the closures of FromBinder.</summary>
+/// <summary>The closures of FromBinder.</summary>
 public unsafe class FromBinderTests
 {
     private static readonly IntPtr FromBinderClass = Il2CppClassPointerStore<FromBinder>.NativeClassPtr;

@@ -6,7 +6,7 @@ using Zenject;
 
 namespace Program.Tests;
 
-/// <summary>J1: installers.</summary>
+/// <summary>Installers.</summary>
 public unsafe class InstallerTests
 {
     private static readonly IntPtr InstallerBaseClass = Il2CppClassPointerStore<InstallerBase>.NativeClassPtr;

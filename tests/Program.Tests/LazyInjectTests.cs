@@ -20,7 +20,7 @@ public class J3Service : Il2CppSystem.Object
     }
 }
 
-/// <summary>J3: lazy injection.</summary>
+/// <summary>Lazy injection.</summary>
 public unsafe class LazyInjectTests
 {
     [Fact]

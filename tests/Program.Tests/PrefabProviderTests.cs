@@ -6,7 +6,7 @@ using Zenject;
 
 namespace Program.Tests;
 
-/// <summary>J4: prefab providers.</summary>
+/// <summary>Prefab providers.</summary>
 public unsafe class PrefabProviderTests
 {
     private static readonly IntPtr ProviderClass = Il2CppClassPointerStore<PrefabProvider>.NativeClassPtr;

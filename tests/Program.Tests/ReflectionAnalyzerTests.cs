@@ -8,7 +8,7 @@ using Analyzer = Zenject.Internal.ReflectionTypeAnalyzer;
 
 namespace Program.Tests;
 
-/// <summary>J12: reflection analysis.</summary>
+/// <summary>Reflection analysis.</summary>
 public unsafe class ReflectionAnalyzerTests
 {
     private static readonly IntPtr AnalyzerClass;

@@ -8,7 +8,7 @@ using Zenject;
 
 namespace Program.Tests;
 
-/// <summary>J11: signals.</summary>
+/// <summary>Signals.</summary>
 public unsafe class SignalBinderTests
 {
     private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);

@@ -6,7 +6,7 @@ using Zenject;
 
 namespace Program.Tests;
 
-/// <summary>J5: validation and subcontainer settings.</summary>
+/// <summary>Validation and subcontainer settings.</summary>
 public unsafe class ValidationTests
 {
     [Fact]

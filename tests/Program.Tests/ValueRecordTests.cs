@@ -7,7 +7,7 @@ using Zenject.Internal;
 
 namespace Program.Tests;
 
-/// <summary>J2: value records.</summary>
+/// <summary>Value records.</summary>
 public unsafe class ValueRecordTests
 {
     private static readonly IntPtr LookupIdClass = Il2CppClassPointerStore<LookupId>.NativeClassPtr;
