@@ -29,15 +29,15 @@ namespace Zenject {
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(bindStatement);
             intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(methodGetter);
             intPtr[3] = IL2CPP.Il2CppObjectBaseToPtr(container);
-            System.IntPtr intPtr2 = System.IntPtr.Zero;
+            System.IntPtr exception = System.IntPtr.Zero;
             // The four arguments must stay in the native constructor's parameter order (bind info,
             // statement, getter, container); swapping two of them still compiles but passes
             // objects of the wrong type to native code.
-            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.NativeMethodInfoPtr__ctor_Public_Void_SignalBindingBindInfo_BindStatement_Func_2_TObject_Action_1_TSignal_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
+            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.NativeMethodInfoPtr__ctor_Public_Void_SignalBindingBindInfo_BindStatement_Func_2_TObject_Action_1_TSignal_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
             // A native exception comes back through the out pointer rather than as a managed
             // throw; it must be checked before returning, or a half-built object would reach the
             // caller as if it had been constructed.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly System.IntPtr NativeFieldInfoPtr__bindStatement;
@@ -153,12 +153,12 @@ namespace Zenject {
             // This call throws if this wrapper holds no native pointer, before any native method
             // is invoked.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr = System.IntPtr.Zero;
+            System.IntPtr exception = System.IntPtr.Zero;
             // The method takes no arguments, so a null argument block is passed.
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.NativeMethodInfoPtr_FromResolve_Public_SignalCopyBinder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.NativeMethodInfoPtr_FromResolve_Public_SignalCopyBinder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             // Native exceptions must be raised before the return pointer is used; after a failure
             // that pointer is not meaningful.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             System.IntPtr intPtr3 = intPtr2;
 
             // A zero return from native code is handed on as null, so callers must check the
@@ -173,9 +173,9 @@ namespace Zenject {
         public unsafe SignalCopyBinder FromResolveAll()
         {
 	        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr = System.IntPtr.Zero;
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.NativeMethodInfoPtr_FromResolveAll_Public_SignalCopyBinder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr exception = System.IntPtr.Zero;
+            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.NativeMethodInfoPtr_FromResolveAll_Public_SignalCopyBinder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             System.IntPtr intPtr3 = intPtr2;
             
             SignalCopyBinder gcHandle =
@@ -188,9 +188,9 @@ namespace Zenject {
         public unsafe SignalCopyBinder FromNew()
         {
 	        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr = System.IntPtr.Zero;
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.NativeMethodInfoPtr_FromNew_Public_SignalCopyBinder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr exception = System.IntPtr.Zero;
+            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.NativeMethodInfoPtr_FromNew_Public_SignalCopyBinder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             System.IntPtr intPtr3 = intPtr2;
             
             SignalCopyBinder gcHandle =
@@ -203,15 +203,15 @@ namespace Zenject {
         public unsafe SignalCopyBinder From(Il2CppSystem.Action<ConcreteBinderGeneric<TObject>> objectBindCallback)
         {
 	        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr = System.IntPtr.Zero;
+            System.IntPtr exception = System.IntPtr.Zero;
             // One slot for the single callback argument; the slot count must match the native
             // method's parameter count.
             System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(objectBindCallback);
             // The callback is handed over as a native delegate, so it must be a native-runtime
             // delegate rather than a plain managed one.
-            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.NativeMethodInfoPtr_From_Public_SignalCopyBinder_Action_1_ConcreteBinderGeneric_1_TObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.NativeMethodInfoPtr_From_Public_SignalCopyBinder_Action_1_ConcreteBinderGeneric_1_TObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             System.IntPtr intPtr4 = intPtr3;
 
             SignalCopyBinder gcHandle =
@@ -224,11 +224,11 @@ namespace Zenject {
         public unsafe Il2CppSystem.Action<Il2CppSystem.Object> _From_b__8_0(Il2CppSystem.Object obj)
         {
 	        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr = System.IntPtr.Zero;
+            System.IntPtr exception = System.IntPtr.Zero;
             System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(obj);
-            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.NativeMethodInfoPtr__From_b__8_0_Private_Action_1_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.NativeMethodInfoPtr__From_b__8_0_Private_Action_1_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             System.IntPtr intPtr4 = intPtr3;
 
             Il2CppSystem.Action<Il2CppSystem.Object> gcHandle =
@@ -341,11 +341,11 @@ namespace Zenject {
 			        Il2CppClassPointerStore<BindSignalFromBinder<TObject, TSignal>.__c__DisplayClass8_0>
 				        .NativeClassPtr))
 	        {
-		        System.IntPtr intPtr = System.IntPtr.Zero;
+		        System.IntPtr exception = System.IntPtr.Zero;
 		        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
 			        BindSignalFromBinder<TObject, TSignal>.__c__DisplayClass8_0.NativeMethodInfoPtr__ctor_Public_Void_0,
-			        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-		        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		        Il2CppException.RaiseExceptionIfNecessary(exception);
 	        }
 
 	        private static readonly System.IntPtr NativeMethodInfoPtr__From_b__1_Internal_Void_Object_0;
@@ -354,15 +354,15 @@ namespace Zenject {
 	        public unsafe void _From_b__1(Il2CppSystem.Object s)
 	        {
 		        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		        System.IntPtr intPtr = System.IntPtr.Zero;
+		        System.IntPtr exception = System.IntPtr.Zero;
 		        // A single slot, which must match the one-parameter native signature.
 		        System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
 		        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(s);
 		        IL2CPP.il2cpp_runtime_invoke(
 			        BindSignalFromBinder<TObject, TSignal>.__c__DisplayClass8_0
 				        .NativeMethodInfoPtr__From_b__1_Internal_Void_Object_0,
-			        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-		        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+		        Il2CppException.RaiseExceptionIfNecessary(exception);
 	        }
 	        
 
@@ -501,9 +501,9 @@ namespace Zenject {
 	        [CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	        public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BindSignalFromBinder<TObject, TSignal>.__c>.NativeClassPtr))
 	        {
-		        System.IntPtr intPtr = System.IntPtr.Zero;
-		        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-		        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		        System.IntPtr exception = System.IntPtr.Zero;
+		        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		        Il2CppException.RaiseExceptionIfNecessary(exception);
 	        }
 
 	        private static readonly System.IntPtr NativeMethodInfoPtr__FromResolve_b__5_0_Internal_Void_ConcreteBinderGeneric_1_TObject_0;
@@ -512,11 +512,11 @@ namespace Zenject {
 	        public unsafe void _FromResolve_b__5_0(ConcreteBinderGeneric<TObject> x)
 	        {
 		        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		        System.IntPtr intPtr = System.IntPtr.Zero;
+		        System.IntPtr exception = System.IntPtr.Zero;
 		        System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
 		        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(x);
-		        IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.__c.NativeMethodInfoPtr__FromResolve_b__5_0_Internal_Void_ConcreteBinderGeneric_1_TObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-		        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		        IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.__c.NativeMethodInfoPtr__FromResolve_b__5_0_Internal_Void_ConcreteBinderGeneric_1_TObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+		        Il2CppException.RaiseExceptionIfNecessary(exception);
 	        }
 
 	        private static readonly System.IntPtr NativeMethodInfoPtr__FromResolveAll_b__6_0_Internal_Void_ConcreteBinderGeneric_1_TObject_0;
@@ -525,11 +525,11 @@ namespace Zenject {
 	        public unsafe void _FromResolveAll_b__6_0(ConcreteBinderGeneric<TObject> x)
 	        {
 		        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		        System.IntPtr intPtr = System.IntPtr.Zero;
+		        System.IntPtr exception = System.IntPtr.Zero;
 		        System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
 		        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(x);
-		        IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.__c.NativeMethodInfoPtr__FromResolveAll_b__6_0_Internal_Void_ConcreteBinderGeneric_1_TObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-		        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		        IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.__c.NativeMethodInfoPtr__FromResolveAll_b__6_0_Internal_Void_ConcreteBinderGeneric_1_TObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+		        Il2CppException.RaiseExceptionIfNecessary(exception);
 	        }
 
 	        private static readonly System.IntPtr NativeMethodInfoPtr__FromNew_b__7_0_Internal_Void_ConcreteBinderGeneric_1_TObject_0;
@@ -538,11 +538,11 @@ namespace Zenject {
 	        public unsafe void _FromNew_b__7_0(ConcreteBinderGeneric<TObject> x)
 	        {
 		        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		        System.IntPtr intPtr = System.IntPtr.Zero;
+		        System.IntPtr exception = System.IntPtr.Zero;
 		        System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
 		        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(x);
-		        IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.__c.NativeMethodInfoPtr__FromNew_b__7_0_Internal_Void_ConcreteBinderGeneric_1_TObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-		        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		        IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.__c.NativeMethodInfoPtr__FromNew_b__7_0_Internal_Void_ConcreteBinderGeneric_1_TObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+		        Il2CppException.RaiseExceptionIfNecessary(exception);
 	        }
 
             static __c() {

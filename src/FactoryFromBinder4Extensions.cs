@@ -48,7 +48,7 @@ namespace Zenject
 			// The argument array is laid out in the native parameter order: slot 0 takes the
 			// binder being extended and slot 1 the generator delegate. Swapping them would hand
 			// the native method a delegate where it expects the binder.
-			IntPtr intPtr;
+			IntPtr exception;
 			// Two slots are needed here, one for the binder and one for the generator, in that
 			// order.
 			IntPtr* ptr = stackalloc IntPtr[2];
@@ -58,10 +58,10 @@ namespace Zenject
 			// arguments. C# keeps one static field per closed generic type, so each
 			// TParam1..TContract combination has its own method pointer. IntPtr.Zero is passed as
 			// the instance because the target is static.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.MethodInfoStoreGeneric_FromIFactory_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_Action_1_ConcreteBinderGeneric_1_IFactory_5_TParam1_TParam2_TParam3_TParam4_TContract_0<TParam1, TParam2, TParam3, TParam4, TContract>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.MethodInfoStoreGeneric_FromIFactory_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_Action_1_ConcreteBinderGeneric_1_IFactory_5_TParam1_TParam2_TParam3_TParam4_TContract_0<TParam1, TParam2, TParam3, TParam4, TContract>.Pointer, IntPtr.Zero, (void**)ptr, out exception);
 			// The native exception is checked before the result is used, so a failure surfaces as
 			// a managed exception rather than as a wrapper around an unusable return value.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr3 = intPtr2;
 			ArgConditionCopyNonLazyBinder argConditionCopyNonLazyBinder;
 			// A zero native result comes back as null, never as a wrapper holding a zero pointer.
@@ -81,7 +81,7 @@ namespace Zenject
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static ArgConditionCopyNonLazyBinder FromPoolableMemoryPool<TParam1, TParam2, TParam3, TParam4, TContract>(this FactoryFromBinder<TParam1, TParam2, TParam3, TParam4, TContract> fromBinder)
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// There is only one native parameter here, so a single slot is enough. Adding a
 			// generator parameter would also require growing this buffer.
 			IntPtr* ptr = stackalloc IntPtr[1];
@@ -89,8 +89,8 @@ namespace Zenject
 			// This uses the five-type-argument store. The TMemoryPool overload further down uses a
 			// separate six-argument store that has the same name, so the two never share a
 			// pointer.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_0<TParam1, TParam2, TParam3, TParam4, TContract>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_0<TParam1, TParam2, TParam3, TParam4, TContract>.Pointer, IntPtr.Zero, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr3 = intPtr2;
 			ArgConditionCopyNonLazyBinder argConditionCopyNonLazyBinder;
 			if (intPtr2 == IntPtr.Zero)
@@ -108,14 +108,14 @@ namespace Zenject
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 375024, RefRangeEnd = 375025, XrefRangeStart = 375024, XrefRangeEnd = 375025, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static ArgConditionCopyNonLazyBinder FromPoolableMemoryPool<TParam1, TParam2, TParam3, TParam4, TContract>(this FactoryFromBinder<TParam1, TParam2, TParam3, TParam4, TContract> fromBinder, Il2CppSystem.Action<MemoryPoolInitialSizeMaxSizeBinder<TContract>> poolBindGenerator)
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(fromBinder);
 			// The generator goes in the second slot. It is an Il2CppSystem.Action, so it must
 			// already be a native delegate and not a managed lambda.
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(poolBindGenerator);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0<TParam1, TParam2, TParam3, TParam4, TContract>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0<TParam1, TParam2, TParam3, TParam4, TContract>.Pointer, IntPtr.Zero, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr3 = intPtr2;
 			ArgConditionCopyNonLazyBinder argConditionCopyNonLazyBinder;
 			if (intPtr2 == IntPtr.Zero)
@@ -133,11 +133,11 @@ namespace Zenject
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static ArgConditionCopyNonLazyBinder FromMonoPoolableMemoryPool<TParam1, TParam2, TParam3, TParam4, TContract>(this FactoryFromBinder<TParam1, TParam2, TParam3, TParam4, TContract> fromBinder) where TContract : UnityEngine.Component
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(fromBinder);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.MethodInfoStoreGeneric_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_0<TParam1, TParam2, TParam3, TParam4, TContract>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.MethodInfoStoreGeneric_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_0<TParam1, TParam2, TParam3, TParam4, TContract>.Pointer, IntPtr.Zero, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr3 = intPtr2;
 			ArgConditionCopyNonLazyBinder argConditionCopyNonLazyBinder;
 			if (intPtr2 == IntPtr.Zero)
@@ -155,12 +155,12 @@ namespace Zenject
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 375024, RefRangeEnd = 375025, XrefRangeStart = 375024, XrefRangeEnd = 375025, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static ArgConditionCopyNonLazyBinder FromMonoPoolableMemoryPool<TParam1, TParam2, TParam3, TParam4, TContract>(this FactoryFromBinder<TParam1, TParam2, TParam3, TParam4, TContract> fromBinder, Il2CppSystem.Action<MemoryPoolInitialSizeMaxSizeBinder<TContract>> poolBindGenerator) where TContract : UnityEngine.Component
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(fromBinder);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(poolBindGenerator);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.MethodInfoStoreGeneric_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0<TParam1, TParam2, TParam3, TParam4, TContract>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.MethodInfoStoreGeneric_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0<TParam1, TParam2, TParam3, TParam4, TContract>.Pointer, IntPtr.Zero, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr3 = intPtr2;
 			ArgConditionCopyNonLazyBinder argConditionCopyNonLazyBinder;
 			if (intPtr2 == IntPtr.Zero)
@@ -178,13 +178,13 @@ namespace Zenject
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static ArgConditionCopyNonLazyBinder FromPoolableMemoryPool<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>(this FactoryFromBinder<TParam1, TParam2, TParam3, TParam4, TContract> fromBinder) where TMemoryPool : MemoryPool<TParam1, TParam2, TParam3, TParam4, IMemoryPool, TContract>
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(fromBinder);
 			// The lookup is keyed by all six type arguments. Two calls that differ only in
 			// TMemoryPool therefore resolve to different native methods.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_0<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_0<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.Pointer, IntPtr.Zero, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr3 = intPtr2;
 			ArgConditionCopyNonLazyBinder argConditionCopyNonLazyBinder;
 			if (intPtr2 == IntPtr.Zero)
@@ -202,12 +202,12 @@ namespace Zenject
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static ArgConditionCopyNonLazyBinder FromPoolableMemoryPool<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>(this FactoryFromBinder<TParam1, TParam2, TParam3, TParam4, TContract> fromBinder, Il2CppSystem.Action<MemoryPoolInitialSizeMaxSizeBinder<TContract>> poolBindGenerator) where TMemoryPool : MemoryPool<TParam1, TParam2, TParam3, TParam4, IMemoryPool, TContract>
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(fromBinder);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(poolBindGenerator);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_5_TParam1_TParam2_TParam3_TParam4_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.Pointer, IntPtr.Zero, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr3 = intPtr2;
 			ArgConditionCopyNonLazyBinder argConditionCopyNonLazyBinder;
 			if (intPtr2 == IntPtr.Zero)
@@ -365,9 +365,9 @@ namespace Zenject
 			[CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c__DisplayClass0_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TContract>>.NativeClassPtr))
 			{
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			[CallerCount(0)]
@@ -377,11 +377,11 @@ namespace Zenject
 				// The result is discarded. This call is made only so that it throws when this
 				// wrapper has no native object, before any arguments are built.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr exception;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__FromIFactory_b__0_Internal_IProvider_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__FromIFactory_b__0_Internal_IProvider_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr intPtr3 = intPtr2;
 				IProvider provider;
 				if (intPtr2 == IntPtr.Zero)
@@ -450,9 +450,9 @@ namespace Zenject
 			[CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c__1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TContract>>.NativeClassPtr))
 			{
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			[CallerCount(11418)]
@@ -460,11 +460,11 @@ namespace Zenject
 			public unsafe void _FromPoolableMemoryPool_b__1_0(MemoryPoolInitialSizeMaxSizeBinder<TContract> x)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr exception;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__FromPoolableMemoryPool_b__1_0_Internal_Void_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__FromPoolableMemoryPool_b__1_0_Internal_Void_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			public unsafe static FactoryFromBinder4Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TContract> __9
@@ -539,9 +539,9 @@ namespace Zenject
 			[CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c__3() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TContract>>.NativeClassPtr))
 			{
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			[CallerCount(11418)]
@@ -549,11 +549,11 @@ namespace Zenject
 			public unsafe void _FromMonoPoolableMemoryPool_b__3_0(MemoryPoolInitialSizeMaxSizeBinder<TContract> x)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr exception;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__FromMonoPoolableMemoryPool_b__3_0_Internal_Void_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__FromMonoPoolableMemoryPool_b__3_0_Internal_Void_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			public unsafe static FactoryFromBinder4Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TContract> __9
@@ -619,9 +619,9 @@ namespace Zenject
 			[CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c__5() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>>.NativeClassPtr))
 			{
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			[CallerCount(11418)]
@@ -629,11 +629,11 @@ namespace Zenject
 			public unsafe void _FromPoolableMemoryPool_b__5_0(MemoryPoolInitialSizeMaxSizeBinder<TContract> x)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr exception;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.NativeMethodInfoPtr__FromPoolableMemoryPool_b__5_0_Internal_Void_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.NativeMethodInfoPtr__FromPoolableMemoryPool_b__5_0_Internal_Void_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			public unsafe static FactoryFromBinder4Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool> __9
@@ -698,9 +698,9 @@ namespace Zenject
 			[CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c__DisplayClass6_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>>.NativeClassPtr))
 			{
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			[CallerCount(0)]
@@ -710,13 +710,13 @@ namespace Zenject
 				// Called only for its throw when this has no native object. The pointer it returns
 				// is fetched again for the invoke.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr exception;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
 				// The container is the single argument. A null container is passed on as-is, and
 				// the native side decides the outcome.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.NativeMethodInfoPtr__FromPoolableMemoryPool_b__0_Internal_IProvider_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.NativeMethodInfoPtr__FromPoolableMemoryPool_b__0_Internal_IProvider_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr intPtr3 = intPtr2;
 				IProvider provider;
 				if (intPtr2 == IntPtr.Zero)

@@ -89,14 +89,14 @@ namespace Zenject
             public unsafe __c__DisplayClass26_0()
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass26_0>.NativeClassPtr))
             {
-                IntPtr intPtr = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 // The pointer constructor has already allocated the native object; this call runs
                 // its native constructor on it, and a throw there leaves the allocated object
                 // unused.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 // Raises here so a failed native constructor does not hand back a half-built
                 // instance.
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [CallerCount(0)]
@@ -106,13 +106,13 @@ namespace Zenject
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
-                IntPtr intPtr = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 // The stackalloc block holds one argument slot, matching the single DiContainer
                 // parameter; a null container is passed as a zero pointer, not rejected.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromNewComponentOn_b__0_Internal_IProvider_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-                // A managed exception thrown on the native side comes back through intPtr and is
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromNewComponentOn_b__0_Internal_IProvider_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+                // A managed exception thrown on the native side comes back through exception and is
                 // rethrown here, so the result below is only read when the call succeeded.
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr value;
                 // A zero return becomes null; otherwise a new wrapper is made around the pointer
                 // each call, so two calls give two wrapper objects for one native provider.
@@ -196,9 +196,9 @@ namespace Zenject
             public unsafe __c__DisplayClass27_0()
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass27_0>.NativeClassPtr))
             {
-                IntPtr intPtr = default(IntPtr);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exception = default(IntPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 491974, XrefRangeEnd = 491984, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -208,11 +208,11 @@ namespace Zenject
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
-                IntPtr intPtr = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 // Identical in shape to the other closures: one argument slot, the exception is
                 // checked before the return value is wrapped.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromNewComponentOn_b__0_Internal_IProvider_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromNewComponentOn_b__0_Internal_IProvider_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr value;
                 return (value = intPtr2) != IntPtr.Zero ? new Zenject.IProvider(value) : (Zenject.IProvider)null;
             }
@@ -289,9 +289,9 @@ namespace Zenject
             public unsafe __c__DisplayClass28_0()
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass28_0>.NativeClassPtr))
             {
-                IntPtr intPtr = default(IntPtr);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exception = default(IntPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 491984, XrefRangeEnd = 491994, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -301,11 +301,11 @@ namespace Zenject
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
-                IntPtr intPtr = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 // Returns the provider the closure builds for the given container; nothing here
                 // caches it, so each call asks the native side again.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromNewComponentOnNewGameObject_b__0_Internal_IProvider_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromNewComponentOnNewGameObject_b__0_Internal_IProvider_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr value;
                 return (value = intPtr2) != IntPtr.Zero ? new Zenject.IProvider(value) : (Zenject.IProvider)null;
             }
@@ -351,12 +351,12 @@ namespace Zenject
             public unsafe __c__DisplayClass29_0()
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr))
             {
-                IntPtr intPtr = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 // Runs the native constructor on the freshly allocated object, with no arguments.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 // Turns a native constructor failure into a managed exception before the instance
                 // is used.
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [CallerCount(0)]
@@ -366,11 +366,11 @@ namespace Zenject
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
-                IntPtr intPtr = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 // The prefab closure is invoked the same way, with the container as its only
                 // argument.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromNewComponentOnNewPrefab_b__0_Internal_IProvider_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromNewComponentOnNewPrefab_b__0_Internal_IProvider_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr value;
                 return (value = intPtr2) != IntPtr.Zero ? new Zenject.IProvider(value) : (Zenject.IProvider)null;
             }

@@ -63,13 +63,13 @@ public partial class FromBinder
 		public unsafe __c__DisplayClass63_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass63_0>.NativeClassPtr))
 		{
-			IntPtr exc;
+			IntPtr exception;
 			// The constructor takes no arguments, so a null argument array is passed.
 			void* value = null;
-			// A native exception is reported through exc and is rethrown on the next line as a
-			// managed exception, not left silently in exc.
-			IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass63_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			// A native exception is reported through exception and is rethrown on the next line as a
+			// managed exception, not left silently in exception.
+			IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass63_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -81,7 +81,7 @@ public partial class FromBinder
 		public unsafe IProvider _FromComponentInParents_b__0(DiContainer container, Il2CppSystem.Type concreteType)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc;
+			IntPtr exception;
 			// The argument array must follow the native parameter order: container first, then
 			// type.
 			void* obj = stackalloc void*[2]
@@ -89,8 +89,8 @@ public partial class FromBinder
 				(void*)IL2CPP.Il2CppObjectBaseToPtr(container),
 				(void*)IL2CPP.Il2CppObjectBaseToPtr(concreteType)
 			};
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass63_0.NativeMethodInfoPtr__FromComponentInParents_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass63_0.NativeMethodInfoPtr__FromComponentInParents_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A null native result comes back as null, so callers must check it before use.
 			if (!(intPtr == 0L))
 			{

@@ -81,10 +81,10 @@ public partial class FromBinder
 		public unsafe __c__DisplayClass63_1()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass63_1>.NativeClassPtr))
 		{
-			IntPtr exc;
+			IntPtr exception;
 			void* value = null;
-			IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass63_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass63_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -96,12 +96,12 @@ public partial class FromBinder
 		public unsafe Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Object> _FromComponentInParents_b__1(InjectContext ctx)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc;
+			IntPtr exception;
 			// The context is the only argument, and a null ctx is passed through as a null
 			// pointer.
 			void* obj = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(ctx) };
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass63_1.NativeMethodInfoPtr__FromComponentInParents_b__1_Internal_IEnumerable_1_Object_InjectContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass63_1.NativeMethodInfoPtr__FromComponentInParents_b__1_Internal_IEnumerable_1_Object_InjectContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			if (!(intPtr == 0L))
 			{
 				return new Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Object>(intPtr);

@@ -75,10 +75,10 @@ public partial class FromBinder
 		public unsafe __c__DisplayClass63_2()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass63_2>.NativeClassPtr))
 		{
-			IntPtr exc;
+			IntPtr exception;
 			void* value = null;
-			IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass63_2.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass63_2.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -89,10 +89,10 @@ public partial class FromBinder
 		public unsafe bool _FromComponentInParents_b__2(Component x)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc;
+			IntPtr exception;
 			void* obj = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(x) };
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass63_2.NativeMethodInfoPtr__FromComponentInParents_b__2_Internal_Boolean_Component_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass63_2.NativeMethodInfoPtr__FromComponentInParents_b__2_Internal_Boolean_Component_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The result is unboxed without checking it first, so a native call that returns no
 			// object would fault here.
 			return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
@@ -107,10 +107,10 @@ public partial class FromBinder
 		public unsafe bool _FromComponentInParents_b__3(Component x)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc;
+			IntPtr exception;
 			void* obj = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(x) };
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass63_2.NativeMethodInfoPtr__FromComponentInParents_b__3_Internal_Boolean_Component_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass63_2.NativeMethodInfoPtr__FromComponentInParents_b__3_Internal_Boolean_Component_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 		}
 

@@ -66,11 +66,11 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 		{
 			// Allocation alone does not run the native constructor, so it is invoked explicitly on
 			// the new object.
-			IntPtr method = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out method);
+			IntPtr exception = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// A native exception reported through the out slot is rethrown here as a managed
 			// exception.
-			Il2CppException.RaiseExceptionIfNecessary(method);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -83,9 +83,9 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			// One slot per native parameter. A null ctx is passed as a zero pointer, not rejected.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ctx);
-			IntPtr method = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentsSibling_b__1_Internal_IEnumerable_1_Object_InjectContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out method);
-			Il2CppException.RaiseExceptionIfNecessary(method);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentsSibling_b__1_Internal_IEnumerable_1_Object_InjectContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Object> result;
 			// A null native result stays null; only a non-zero pointer is wrapped.

@@ -60,11 +60,11 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 		public unsafe __c__DisplayClass66_1()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass66_1>.NativeClassPtr))
 		{
-			IntPtr method = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Runs the native constructor on the newly allocated object, then surfaces any native
 			// exception.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out method);
-			Il2CppException.RaiseExceptionIfNecessary(method);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -74,10 +74,10 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr method = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The native call returns the bool boxed as an object pointer.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentsSibling_b__2_Internal_Boolean_Component_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out method);
-			Il2CppException.RaiseExceptionIfNecessary(method);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentsSibling_b__2_Internal_Boolean_Component_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxing gives a pointer to the raw bool value inside the box.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}

@@ -53,11 +53,11 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 		public unsafe __c__DisplayClass67_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass67_0>.NativeClassPtr))
 		{
-			IntPtr method = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The native constructor must run after allocation, or the object is left
 			// unconstructed.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out method);
-			Il2CppException.RaiseExceptionIfNecessary(method);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -69,9 +69,9 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(container);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(concreteType);
-			IntPtr method = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentInHierarchy_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out method);
-			Il2CppException.RaiseExceptionIfNecessary(method);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentInHierarchy_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = intPtr;
 			IProvider result;
 			// A zero return becomes null rather than a wrapper.

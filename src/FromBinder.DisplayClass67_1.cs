@@ -72,10 +72,10 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 		public unsafe __c__DisplayClass67_1()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass67_1>.NativeClassPtr))
 		{
-			IntPtr method = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Explicit native constructor call; the allocation above does not run it.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out method);
-			Il2CppException.RaiseExceptionIfNecessary(method);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -87,9 +87,9 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			// One argument slot. A null ctx goes through as a zero pointer.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ctx);
-			IntPtr method = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentInHierarchy_b__1_Internal_IEnumerable_1_Object_InjectContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out method);
-			Il2CppException.RaiseExceptionIfNecessary(method);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentInHierarchy_b__1_Internal_IEnumerable_1_Object_InjectContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Object> result;
 			// Only a non-zero result is wrapped; otherwise null is returned.
@@ -113,10 +113,10 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr method = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Invokes the native lambda that maps a GameObject to a Component.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentInHierarchy_b__2_Internal_Component_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out method);
-			Il2CppException.RaiseExceptionIfNecessary(method);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentInHierarchy_b__2_Internal_Component_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = intPtr;
 			Component result;
 			// A zero native result means no Component, and it is returned as null.

@@ -40,11 +40,11 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 		public unsafe __c__DisplayClass67_2()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass67_2>.NativeClassPtr))
 		{
-			IntPtr exc;
+			IntPtr exception;
 			// Allocation above only reserves native memory; this call runs the native constructor
 			// body on it. Any native exception is rethrown as a managed one.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe InjectContext ctx
@@ -75,13 +75,13 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 		public unsafe bool _FromComponentInHierarchy_b__3(Component x)
 		{
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// A single argument slot holds the native pointer of x; a null x is passed as a zero
 			// pointer.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentInHierarchy_b__3_Internal_Boolean_Component_0, thisPtr, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentInHierarchy_b__3_Internal_Boolean_Component_0, thisPtr, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native bool comes back boxed, so it is unboxed here; a null result would make
 			// this dereference fail.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);

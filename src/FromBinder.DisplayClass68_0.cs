@@ -42,9 +42,9 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 		public unsafe __c__DisplayClass68_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass68_0>.NativeClassPtr))
 		{
-			IntPtr exc;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
+			IntPtr exception;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe bool includeInactive
@@ -89,16 +89,16 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 		public unsafe IProvider _FromComponentsInHierarchyBase_b__0(DiContainer container, Il2CppSystem.Type concreteType)
 		{
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Two argument slots are used, in declaration order; a null argument is passed to
 			// native code as zero.
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(concreteType);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentsInHierarchyBase_b__0_Internal_IProvider_DiContainer_Type_0, thisPtr, (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentsInHierarchyBase_b__0_Internal_IProvider_DiContainer_Type_0, thisPtr, (void**)ptr, out exception);
 			// Native exceptions are raised before the result is wrapped, so a zero result here is
 			// a real null return.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (intPtr2 == IntPtr.Zero) ? null : new IProvider(intPtr2);
 		}
 	}

@@ -57,7 +57,7 @@ namespace Zenject
             {
                 // The native constructor runs with no arguments on the freshly allocated object,
                 // and any exception it raises is rethrown here as a managed exception.
-                IntPtr zero = IntPtr.Zero; IntPtr* param = null; IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out zero); Il2CppException.RaiseExceptionIfNecessary(zero);
+                IntPtr exception = IntPtr.Zero; IntPtr* param = null; IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             static __c__DisplayClass58_0()
             {
@@ -140,10 +140,10 @@ namespace Zenject
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this); IntPtr* ptr = stackalloc IntPtr[2];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)container);
                 ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)type);
-                IntPtr zero = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 // The native exception slot is checked right after the call, so a managed
                 // exception is raised before the return pointer is read or wrapped.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromScriptableObjectResourceInternal_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out zero); Il2CppException.RaiseExceptionIfNecessary(zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromScriptableObjectResourceInternal_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero return from the native call maps to null, so callers see no wrapper
                 // around a null provider pointer.
                 IntPtr intPtr2 = intPtr; return (intPtr == IntPtr.Zero) ? null : new IProvider(intPtr2);
@@ -163,7 +163,7 @@ namespace Zenject
             [CachedScanResults(RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, RefRangeStart = 725, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass59_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass59_0>.NativeClassPtr))
             {
-                IntPtr zero = IntPtr.Zero; IntPtr* param = null; IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out zero); Il2CppException.RaiseExceptionIfNecessary(zero);
+                IntPtr exception = IntPtr.Zero; IntPtr* param = null; IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             static __c__DisplayClass59_0()
             {
@@ -196,8 +196,8 @@ namespace Zenject
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this); IntPtr* ptr = stackalloc IntPtr[2];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)container);
                 ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)type);
-                IntPtr zero = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromResource_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out zero); Il2CppException.RaiseExceptionIfNecessary(zero);
+                IntPtr exception = IntPtr.Zero;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromResource_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr2 = intPtr; return (intPtr == IntPtr.Zero) ? null : new IProvider(intPtr2);
             }
         }
@@ -215,7 +215,7 @@ namespace Zenject
             [CachedScanResults(RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, RefRangeStart = 725, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass60_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass60_0>.NativeClassPtr))
             {
-                IntPtr zero = IntPtr.Zero; IntPtr* param = null; IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out zero); Il2CppException.RaiseExceptionIfNecessary(zero);
+                IntPtr exception = IntPtr.Zero; IntPtr* param = null; IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             static __c__DisplayClass60_0()
             {
@@ -244,8 +244,8 @@ namespace Zenject
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this); IntPtr* ptr = stackalloc IntPtr[2];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)container);
                 ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)type);
-                IntPtr zero = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromResources_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out zero); Il2CppException.RaiseExceptionIfNecessary(zero);
+                IntPtr exception = IntPtr.Zero;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromResources_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr2 = intPtr; return (intPtr == IntPtr.Zero) ? null : new IProvider(intPtr2);
             }
         }
@@ -264,7 +264,7 @@ namespace Zenject
             [CachedScanResults(RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, RefRangeStart = 725, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass61_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr))
             {
-                IntPtr zero = IntPtr.Zero; IntPtr* param = null; IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out zero); Il2CppException.RaiseExceptionIfNecessary(zero);
+                IntPtr exception = IntPtr.Zero; IntPtr* param = null; IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             static __c__DisplayClass61_0()
             {
@@ -299,8 +299,8 @@ namespace Zenject
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this); IntPtr* ptr = stackalloc IntPtr[2];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)container);
                 ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)concreteType);
-                IntPtr zero = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentInChildren_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out zero); Il2CppException.RaiseExceptionIfNecessary(zero);
+                IntPtr exception = IntPtr.Zero;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentInChildren_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr2 = intPtr; return (intPtr == IntPtr.Zero) ? null : new IProvider(intPtr2);
             }
         }

@@ -28,17 +28,17 @@ namespace Zenject
         public virtual unsafe UnityEngine.Object GetPrefab(InjectContext context)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr exception;
             var objectPointer = stackalloc IntPtr[1];
             *objectPointer = IL2CPP.Il2CppObjectBaseToPtr(context);
             // The override is looked up on the object's runtime class, so a call through this
             // contract reaches whichever native provider the object actually is.
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetPrefab_Public_Abstract_Virtual_New_Object_InjectContext_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) objectPointer, out intPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) objectPointer, out exception);
             // Native exceptions are rethrown here, before the result pointer is used. A zero
             // result becomes null.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return intPtr2 == IntPtr.Zero ? null : new UnityEngine.Object(intPtr2);
         }
     }

@@ -11,12 +11,12 @@ public class IValidatable : Il2CppObjectBase
 	public virtual unsafe void Validate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr il2cppException;
+		IntPtr exception;
 		// Resolve the override on the object's runtime class, so the implementing type's Validate
 		// runs rather than the abstract slot.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IValidatable.NativeMethodInfoPtr_Validate_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IValidatable.NativeMethodInfoPtr_Validate_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// Errors from the native call surface here as a managed exception.
-		Il2CppException.RaiseExceptionIfNecessary(il2cppException);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	// Fields

@@ -22,12 +22,12 @@ public class Installer<TParam1, TParam2, TParam3, TParam4, TParam5, TDerived> : 
 	[CachedScanResults(RefRangeStart = 29822, RefRangeEnd = 30022, XrefRangeStart = 29822, XrefRangeEnd = 30022, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Installer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Installer<TParam1, TParam2, TParam3, TParam4, TParam5, TDerived>>.NativeClassPtr))
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		// Allocation alone does not run native constructor logic, so the native constructor is
 		// invoked explicitly on the new object.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Installer<TParam1, TParam2, TParam3, TParam4, TParam5, TDerived>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Installer<TParam1, TParam2, TParam3, TParam4, TParam5, TDerived>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// A native exception is rethrown here as a managed exception, after allocation.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static unsafe Installer()

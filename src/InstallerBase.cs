@@ -26,12 +26,12 @@ public class InstallerBase : Il2CppSystem.Object
             // The result is discarded. The call only throws when this wrapper holds no native
             // pointer, so no invoke runs on a null object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr2 = default(IntPtr);
+            var exception = default(IntPtr);
             IntPtr* intPtr3 = null;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(InstallerBase.NativeMethodInfoPtr_get_Container_Protected_get_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr2);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(InstallerBase.NativeMethodInfoPtr_get_Container_Protected_get_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out exception);
             // A native exception reported through the out pointer becomes a managed throw before
             // the result is read.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A null native reference comes back as null rather than as a wrapper around zero.
             return intPtr == IntPtr.Zero ? null : new DiContainer(intPtr);
         }
@@ -44,12 +44,12 @@ public class InstallerBase : Il2CppSystem.Object
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr2 = default(IntPtr);
+            var exception = default(IntPtr);
             IntPtr* intPtr3 = null;
             // The method is looked up on the object's runtime class, so a native subclass override
             // of IsEnabled is the one that runs.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InstallerBase.NativeMethodInfoPtr_get_IsEnabled_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InstallerBase.NativeMethodInfoPtr_get_IsEnabled_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native Boolean arrives boxed and is unboxed and read in place.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -59,12 +59,12 @@ public class InstallerBase : Il2CppSystem.Object
     public virtual unsafe void InstallBindings()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr2 = default(IntPtr);
+        var exception = default(IntPtr);
         IntPtr* intPtr3 = null;
         // Resolved through the object's own virtual method table, so the subclass implementation
         // of InstallBindings runs.
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InstallerBase.NativeMethodInfoPtr_InstallBindings_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr2);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InstallerBase.NativeMethodInfoPtr_InstallBindings_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(1864)]
@@ -72,10 +72,10 @@ public class InstallerBase : Il2CppSystem.Object
     public unsafe InstallerBase()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InstallerBase>.NativeClassPtr))
     {
-        var intPtr2 = default(IntPtr);
+        var exception = default(IntPtr);
         IntPtr* intPtr3 = null;
-        IL2CPP.il2cpp_runtime_invoke(InstallerBase.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr2);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        IL2CPP.il2cpp_runtime_invoke(InstallerBase.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>

@@ -22,10 +22,10 @@ public class MonoInstaller : MonoInstallerBase
     public unsafe MonoInstaller()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoInstaller>.NativeClassPtr))
     {
-        var intPtr2 = default(IntPtr);
+        var exception = default(IntPtr);
         IntPtr* intPtr3 = null;
-        IL2CPP.il2cpp_runtime_invoke(MonoInstaller.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr2);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        IL2CPP.il2cpp_runtime_invoke(MonoInstaller.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>

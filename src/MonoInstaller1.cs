@@ -28,13 +28,13 @@ public class MonoInstaller<TDerived> : MonoInstaller where TDerived : MonoInstal
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 503604, XrefRangeEnd = 503608, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static TDerived InstallFromResource(DiContainer container)
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
 		// Static method, so the instance argument is IntPtr.Zero; the argument array holds only
 		// the container pointer.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MonoInstaller<TDerived>.NativeMethodInfoPtr_InstallFromResource_Public_Static_TDerived_DiContainer_0, IntPtr.Zero, (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MonoInstaller<TDerived>.NativeMethodInfoPtr_InstallFromResource_Public_Static_TDerived_DiContainer_0, IntPtr.Zero, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Wraps the returned native object as TDerived.
 		return IL2CPP.PointerToValueGeneric<TDerived>(intPtr2, false, true);
 	}
@@ -43,14 +43,14 @@ public class MonoInstaller<TDerived> : MonoInstaller where TDerived : MonoInstal
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 503608, XrefRangeEnd = 503613, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static TDerived InstallFromResource(string resourcePath, DiContainer container)
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		// Argument order in this array must match the native signature: path first, then
 		// container.
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(resourcePath);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(container);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MonoInstaller<TDerived>.NativeMethodInfoPtr_InstallFromResource_Public_Static_TDerived_String_DiContainer_0, IntPtr.Zero, (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MonoInstaller<TDerived>.NativeMethodInfoPtr_InstallFromResource_Public_Static_TDerived_String_DiContainer_0, IntPtr.Zero, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.PointerToValueGeneric<TDerived>(intPtr2, false, true);
 	}
 
@@ -58,13 +58,13 @@ public class MonoInstaller<TDerived> : MonoInstaller where TDerived : MonoInstal
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 503613, XrefRangeEnd = 503617, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static TDerived InstallFromResource(DiContainer container, Il2CppReferenceArray<Il2CppSystem.Object> extraArgs)
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		// Container first, then the extra-arguments array, each passed as a native object pointer.
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(extraArgs);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MonoInstaller<TDerived>.NativeMethodInfoPtr_InstallFromResource_Public_Static_TDerived_DiContainer_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MonoInstaller<TDerived>.NativeMethodInfoPtr_InstallFromResource_Public_Static_TDerived_DiContainer_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.PointerToValueGeneric<TDerived>(intPtr2, false, true);
 	}
 
@@ -72,14 +72,14 @@ public class MonoInstaller<TDerived> : MonoInstaller where TDerived : MonoInstal
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 503617, XrefRangeEnd = 503620, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static TDerived InstallFromResource(string resourcePath, DiContainer container, Il2CppReferenceArray<Il2CppSystem.Object> extraArgs)
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		// Three slots in native parameter order: path, container, extra arguments.
 		IntPtr* ptr = stackalloc IntPtr[3];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(resourcePath);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(container);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(extraArgs);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MonoInstaller<TDerived>.NativeMethodInfoPtr_InstallFromResource_Public_Static_TDerived_String_DiContainer_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MonoInstaller<TDerived>.NativeMethodInfoPtr_InstallFromResource_Public_Static_TDerived_String_DiContainer_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.PointerToValueGeneric<TDerived>(intPtr2, false, true);
 	}
 
@@ -87,11 +87,11 @@ public class MonoInstaller<TDerived> : MonoInstaller where TDerived : MonoInstal
 	[CachedScanResults(RefRangeStart = 75368, RefRangeEnd = 75380, XrefRangeStart = 75368, XrefRangeEnd = 75380, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe MonoInstaller() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoInstaller<TDerived>>.NativeClassPtr))
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		// The object comes from the native allocator in the chained constructor; this call then
 		// runs the native parameterless constructor on it.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MonoInstaller<TDerived>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MonoInstaller<TDerived>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static unsafe MonoInstaller()

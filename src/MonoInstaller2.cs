@@ -27,11 +27,11 @@ public class MonoInstaller<TParam1, TDerived> : MonoInstallerBase where TDerived
 	[CachedScanResults(RefRangeStart = 75368, RefRangeEnd = 75380, XrefRangeStart = 75368, XrefRangeEnd = 75380, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe MonoInstaller() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoInstaller<TParam1, TDerived>>.NativeClassPtr))
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		// Runs the native constructor on the freshly allocated object; a native exception surfaces
 		// on the next line.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MonoInstaller<TParam1, TDerived>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MonoInstaller<TParam1, TDerived>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static unsafe MonoInstaller()

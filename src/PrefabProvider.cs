@@ -64,12 +64,12 @@ namespace Zenject
         public unsafe PrefabProvider(UnityEngine.Object prefab) : this(IL2CPP.il2cpp_object_new(
             Il2CppClassPointerStore<PrefabProvider>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr exception;
             var objectPointer = stackalloc IntPtr[1];
             *objectPointer = IL2CPP.Il2CppObjectBaseToPtr(prefab);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Object_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) objectPointer, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) objectPointer, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CachedScanResults(RefRangeStart = 23339, RefRangeEnd = 23386, XrefRangeStart = 23339, XrefRangeEnd = 23386,
@@ -78,15 +78,15 @@ namespace Zenject
         public virtual unsafe UnityEngine.Object GetPrefab(InjectContext context)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr exception;
             var objectPointer = stackalloc IntPtr[1];
             *objectPointer = IL2CPP.Il2CppObjectBaseToPtr(context);
             // The method is invoked directly, with no virtual lookup, because this implementation
             // is final. A null context is passed as a zero pointer.
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_GetPrefab_Public_Virtual_Final_New_Object_InjectContext_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) objectPointer, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) objectPointer, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return intPtr2 == IntPtr.Zero ? null : new UnityEngine.Object(intPtr2);
         }
 

@@ -67,12 +67,12 @@ namespace Zenject
         public unsafe PrefabProviderCustom(Il2CppSystem.Func<InjectContext, UnityEngine.Object> getter) : this(
             IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PrefabProviderCustom>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr exception;
             var objectPointer = stackalloc IntPtr[1];
             *objectPointer = IL2CPP.Il2CppObjectBaseToPtr(getter);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_2_InjectContext_Object_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) objectPointer, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) objectPointer, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 511911, XrefRangeEnd = 511918,
@@ -81,15 +81,15 @@ namespace Zenject
         public virtual unsafe UnityEngine.Object GetPrefab(InjectContext context)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr exception;
             var objectPointer = stackalloc IntPtr[1];
             *objectPointer = IL2CPP.Il2CppObjectBaseToPtr(context);
             // Direct invoke because the native method is final. Native exceptions are raised
             // before the result is wrapped, and a zero result is returned as null.
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_GetPrefab_Public_Virtual_Final_New_Object_InjectContext_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) objectPointer, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) objectPointer, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return intPtr2 == IntPtr.Zero ? null : new UnityEngine.Object(intPtr2);
         }
 

@@ -17,15 +17,15 @@ namespace Zenject
         [CachedScanResults(RefRangeStart = 514292, RefRangeEnd = 514295, XrefRangeStart = 514243, XrefRangeEnd = 514292, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void ApplyBindSettings(SubContainerCreatorBindInfo subContainerBindInfo, DiContainer subContainer)
         {
-            IntPtr exc = default;
+            IntPtr exception = default;
             // Argument pointers must follow the native parameter order: bind info first, then the
             // container.
             void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)subContainerBindInfo).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)subContainer).ToPointer() };
             // The target is static, so no instance pointer is passed. Any native exception comes
-            // back through exc rather than being thrown here.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyBindSettings_Public_Static_Void_SubContainerCreatorBindInfo_DiContainer_0, IntPtr.Zero, ptr, out exc);
+            // back through exception rather than being thrown here.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyBindSettings_Public_Static_Void_SubContainerCreatorBindInfo_DiContainer_0, IntPtr.Zero, ptr, out exception);
             // Turns a captured native exception into a managed throw.
-            Il2CppException.RaiseExceptionIfNecessary(exc);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         static SubContainerCreatorUtil()
         {

@@ -52,9 +52,9 @@ public class LookupId : Il2CppSystem.Object
 	public unsafe LookupId()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LookupId>.NativeClassPtr))
 	{
-		IntPtr intPtr;
-		void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(LookupId.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(LookupId.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -67,9 +67,9 @@ public class LookupId : Il2CppSystem.Object
 		// BindingId is a value type, so the native call gets a pointer to its unboxed data. The
 		// provider is passed as an object pointer.
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(bindingId));
-		IntPtr intPtr;
-		void* ptr2 = (void*)IL2CPP.il2cpp_runtime_invoke(LookupId.NativeMethodInfoPtr__ctor_Public_Void_IProvider_BindingId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		void* ptr2 = (void*)IL2CPP.il2cpp_runtime_invoke(LookupId.NativeMethodInfoPtr__ctor_Public_Void_IProvider_BindingId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -77,11 +77,11 @@ public class LookupId : Il2CppSystem.Object
 	public unsafe override int GetHashCode()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
 		// The method is resolved virtually on the native object, so a native override of
 		// GetHashCode is the one that runs.
-		void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LookupId.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LookupId.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns the int boxed, so it is unboxed to read the value.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox((IntPtr)ptr);
 	}
@@ -91,9 +91,9 @@ public class LookupId : Il2CppSystem.Object
 	public unsafe void Reset()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(LookupId.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(LookupId.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

@@ -54,14 +54,14 @@ namespace Zenject.Internal
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 519215, XrefRangeEnd = 519224, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void AddCustomInjectAttribute<T>() where T : Il2CppSystem.Attribute
         {
-            IntPtr obj0;
+            IntPtr exception;
             void** param_0 = default;
             // Static method, so the instance pointer is zero. It takes no arguments, so the
             // argument block stays null.
-            IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.MethodInfoStoreGeneric_AddCustomInjectAttribute_Public_Static_Void_0<T>.Pointer, IntPtr.Zero, param_0, out obj0);
+            IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.MethodInfoStoreGeneric_AddCustomInjectAttribute_Public_Static_Void_0<T>.Pointer, IntPtr.Zero, param_0, out exception);
             // Any exception raised natively is rethrown here as a managed exception before control
             // returns.
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return;
         }
 
@@ -101,12 +101,12 @@ namespace Zenject.Internal
             public unsafe __c__DisplayClass5_0()
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReflectionTypeAnalyzer.__c__DisplayClass5_0>.NativeClassPtr))
             {
-                IntPtr obj0;
+                IntPtr exception;
                 void** param_0 = default;
                 // Runs the native parameterless constructor on the new object. Without it the
                 // object keeps only its zeroed allocation.
-                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return;
             }
 
@@ -116,15 +116,15 @@ namespace Zenject.Internal
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 519062, XrefRangeEnd = 519072, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe Zenject.Internal.ReflectionTypeInfo.InjectPropertyInfo _GetPropertyInfos_b__1(Il2CppSystem.Reflection.PropertyInfo x)
             {
-                IntPtr obj0;
+                IntPtr exception;
                 // One pointer-sized slot per argument. A reference argument is passed as its
                 // object pointer, and null becomes zero.
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(x);
                 // The returned pointer is valid only after the exception check below, since a
                 // faulting call gives no usable result.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass5_0.NativeMethodInfoPtr__GetPropertyInfos_b__1_Internal_InjectPropertyInfo_PropertyInfo_0, (IntPtr)this.Pointer, param_0, out obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass5_0.NativeMethodInfoPtr__GetPropertyInfos_b__1_Internal_InjectPropertyInfo_PropertyInfo_0, (IntPtr)this.Pointer, param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr = ret;
                 Zenject.Internal.ReflectionTypeInfo.InjectPropertyInfo result;
                 // A zero result means the native side returned null.
@@ -209,10 +209,10 @@ namespace Zenject.Internal
             public unsafe __c__DisplayClass5_1()
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReflectionTypeAnalyzer.__c__DisplayClass5_1>.NativeClassPtr))
             {
-                IntPtr obj0;
+                IntPtr exception;
                 void** param_0 = default;
-                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass5_1.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass5_1.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return;
             }
 
@@ -222,12 +222,12 @@ namespace Zenject.Internal
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 519072, XrefRangeEnd = 519085, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe bool _GetPropertyInfos_b__2(Il2CppSystem.Type a)
             {
-                IntPtr obj0;
+                IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(a);
                 // A bool comes back boxed, so the object is unboxed to read the value.
-                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass5_1.NativeMethodInfoPtr__GetPropertyInfos_b__2_Internal_Boolean_Type_0, (IntPtr)this.Pointer, param_0, out obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass5_1.NativeMethodInfoPtr__GetPropertyInfos_b__2_Internal_Boolean_Type_0, (IntPtr)this.Pointer, param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The payload is read directly as a bool from the unboxed address.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(obj1);
             }
@@ -296,10 +296,10 @@ namespace Zenject.Internal
             public unsafe __c()
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReflectionTypeAnalyzer.__c>.NativeClassPtr))
             {
-                IntPtr obj0;
+                IntPtr exception;
                 void** param_0 = default;
-                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return;
             }
 
@@ -338,11 +338,11 @@ namespace Zenject.Internal
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 519085, XrefRangeEnd = 519104, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe bool _GetPropertyInfos_b__5_0(Il2CppSystem.Reflection.PropertyInfo x)
             {
-                IntPtr obj0;
+                IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(x);
-                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__GetPropertyInfos_b__5_0_Internal_Boolean_PropertyInfo_0, (IntPtr)this.Pointer, param_0, out obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__GetPropertyInfos_b__5_0_Internal_Boolean_PropertyInfo_0, (IntPtr)this.Pointer, param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(obj1);
             }
 
@@ -381,11 +381,11 @@ namespace Zenject.Internal
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 519104, XrefRangeEnd = 519123, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe bool _GetFieldInfos_b__6_0(Il2CppSystem.Reflection.FieldInfo x)
             {
-                IntPtr obj0;
+                IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(x);
-                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__GetFieldInfos_b__6_0_Internal_Boolean_FieldInfo_0, (IntPtr)this.Pointer, param_0, out obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__GetFieldInfos_b__6_0_Internal_Boolean_FieldInfo_0, (IntPtr)this.Pointer, param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(obj1);
             }
 
@@ -420,11 +420,11 @@ namespace Zenject.Internal
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 519123, XrefRangeEnd = 519142, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe bool _GetMethodInfos_b__7_0(Il2CppSystem.Reflection.MethodInfo x)
             {
-                IntPtr obj0;
+                IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(x);
-                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__GetMethodInfos_b__7_0_Internal_Boolean_MethodInfo_0, (IntPtr)this.Pointer, param_0, out obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__GetMethodInfos_b__7_0_Internal_Boolean_MethodInfo_0, (IntPtr)this.Pointer, param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(obj1);
             }
 
@@ -459,11 +459,11 @@ namespace Zenject.Internal
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 519142, XrefRangeEnd = 519161, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe bool _TryGetInjectConstructor_b__11_0(Il2CppSystem.Reflection.ConstructorInfo c)
             {
-                IntPtr obj0;
+                IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(c);
-                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__TryGetInjectConstructor_b__11_0_Internal_Boolean_ConstructorInfo_0, (IntPtr)this.Pointer, param_0, out obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__TryGetInjectConstructor_b__11_0_Internal_Boolean_ConstructorInfo_0, (IntPtr)this.Pointer, param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(obj1);
             }
 
@@ -498,11 +498,11 @@ namespace Zenject.Internal
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 519161, XrefRangeEnd = 519163, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe bool _TryGetInjectConstructor_b__11_1(Il2CppSystem.Reflection.ConstructorInfo x)
             {
-                IntPtr obj0;
+                IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(x);
-                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__TryGetInjectConstructor_b__11_1_Internal_Boolean_ConstructorInfo_0, (IntPtr)this.Pointer, param_0, out obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__TryGetInjectConstructor_b__11_1_Internal_Boolean_ConstructorInfo_0, (IntPtr)this.Pointer, param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(obj1);
             }
 
@@ -537,11 +537,11 @@ namespace Zenject.Internal
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 519163, XrefRangeEnd = 519167, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe int _TryGetInjectConstructor_b__11_2(Il2CppSystem.Reflection.ConstructorInfo x)
             {
-                IntPtr obj0;
+                IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(x);
-                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__TryGetInjectConstructor_b__11_2_Internal_Int32_ConstructorInfo_0, (IntPtr)this.Pointer, param_0, out obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__TryGetInjectConstructor_b__11_2_Internal_Int32_ConstructorInfo_0, (IntPtr)this.Pointer, param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Same as the bool helpers, but the boxed payload is read as a 32-bit int.
                 return *(int*)IL2CPP.il2cpp_object_unbox(obj1);
             }
@@ -613,10 +613,10 @@ namespace Zenject.Internal
             public unsafe __c__DisplayClass6_0()
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReflectionTypeAnalyzer.__c__DisplayClass6_0>.NativeClassPtr))
             {
-                IntPtr obj0;
+                IntPtr exception;
                 void** param_0 = default;
-                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return;
             }
 
@@ -626,11 +626,11 @@ namespace Zenject.Internal
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 519167, XrefRangeEnd = 519177, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe Zenject.Internal.ReflectionTypeInfo.InjectFieldInfo _GetFieldInfos_b__1(Il2CppSystem.Reflection.FieldInfo x)
             {
-                IntPtr obj0;
+                IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(x);
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass6_0.NativeMethodInfoPtr__GetFieldInfos_b__1_Internal_InjectFieldInfo_FieldInfo_0, (IntPtr)this.Pointer, param_0, out obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass6_0.NativeMethodInfoPtr__GetFieldInfos_b__1_Internal_InjectFieldInfo_FieldInfo_0, (IntPtr)this.Pointer, param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr = ret;
                 Zenject.Internal.ReflectionTypeInfo.InjectFieldInfo result;
                 if (ret == IntPtr.Zero)
@@ -696,10 +696,10 @@ namespace Zenject.Internal
             public unsafe __c__DisplayClass6_1()
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReflectionTypeAnalyzer.__c__DisplayClass6_1>.NativeClassPtr))
             {
-                IntPtr obj0;
+                IntPtr exception;
                 void** param_0 = default;
-                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass6_1.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass6_1.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return;
             }
 
@@ -709,11 +709,11 @@ namespace Zenject.Internal
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 519177, XrefRangeEnd = 519190, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe bool _GetFieldInfos_b__2(Il2CppSystem.Type a)
             {
-                IntPtr obj0;
+                IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(a);
-                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass6_1.NativeMethodInfoPtr__GetFieldInfos_b__2_Internal_Boolean_Type_0, (IntPtr)this.Pointer, param_0, out obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass6_1.NativeMethodInfoPtr__GetFieldInfos_b__2_Internal_Boolean_Type_0, (IntPtr)this.Pointer, param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(obj1);
             }
 
@@ -770,10 +770,10 @@ namespace Zenject.Internal
             public unsafe __c__DisplayClass7_0()
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReflectionTypeAnalyzer.__c__DisplayClass7_0>.NativeClassPtr))
             {
-                IntPtr obj0;
+                IntPtr exception;
                 void** param_0 = default;
-                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass7_0.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass7_0.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return;
             }
 
@@ -783,11 +783,11 @@ namespace Zenject.Internal
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 519190, XrefRangeEnd = 519194, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe Zenject.Internal.ReflectionTypeInfo.InjectParameterInfo _GetMethodInfos_b__2(Il2CppSystem.Reflection.ParameterInfo x)
             {
-                IntPtr obj0;
+                IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(x);
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass7_0.NativeMethodInfoPtr__GetMethodInfos_b__2_Internal_InjectParameterInfo_ParameterInfo_0, (IntPtr)this.Pointer, param_0, out obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass7_0.NativeMethodInfoPtr__GetMethodInfos_b__2_Internal_InjectParameterInfo_ParameterInfo_0, (IntPtr)this.Pointer, param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr = ret;
                 Zenject.Internal.ReflectionTypeInfo.InjectParameterInfo result;
                 if (ret == IntPtr.Zero)
@@ -882,10 +882,10 @@ namespace Zenject.Internal
             public unsafe __c__DisplayClass7_1()
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReflectionTypeAnalyzer.__c__DisplayClass7_1>.NativeClassPtr))
             {
-                IntPtr obj0;
+                IntPtr exception;
                 void** param_0 = default;
-                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass7_1.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass7_1.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return;
             }
 
@@ -895,11 +895,11 @@ namespace Zenject.Internal
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 519194, XrefRangeEnd = 519198, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe bool _GetMethodInfos_b__1(Il2CppSystem.Type a)
             {
-                IntPtr obj0;
+                IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(a);
-                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass7_1.NativeMethodInfoPtr__GetMethodInfos_b__1_Internal_Boolean_Type_0, (IntPtr)this.Pointer, param_0, out obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass7_1.NativeMethodInfoPtr__GetMethodInfos_b__1_Internal_Boolean_Type_0, (IntPtr)this.Pointer, param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(obj1);
             }
 
@@ -954,10 +954,10 @@ namespace Zenject.Internal
             public unsafe __c__DisplayClass8_0()
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReflectionTypeAnalyzer.__c__DisplayClass8_0>.NativeClassPtr))
             {
-                IntPtr obj0;
+                IntPtr exception;
                 void** param_0 = default;
-                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass8_0.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass8_0.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return;
             }
 
@@ -967,11 +967,11 @@ namespace Zenject.Internal
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 519198, XrefRangeEnd = 519202, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe Zenject.Internal.ReflectionTypeInfo.InjectParameterInfo _GetConstructorInfo_b__0(Il2CppSystem.Reflection.ParameterInfo x)
             {
-                IntPtr obj0;
+                IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(x);
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass8_0.NativeMethodInfoPtr__GetConstructorInfo_b__0_Internal_InjectParameterInfo_ParameterInfo_0, (IntPtr)this.Pointer, param_0, out obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass8_0.NativeMethodInfoPtr__GetConstructorInfo_b__0_Internal_InjectParameterInfo_ParameterInfo_0, (IntPtr)this.Pointer, param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr = ret;
                 Zenject.Internal.ReflectionTypeInfo.InjectParameterInfo result;
                 if (ret == IntPtr.Zero)
@@ -1037,10 +1037,10 @@ namespace Zenject.Internal
             public unsafe __c__DisplayClass11_0()
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReflectionTypeAnalyzer.__c__DisplayClass11_0>.NativeClassPtr))
             {
-                IntPtr obj0;
+                IntPtr exception;
                 void** param_0 = default;
-                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass11_0.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass11_0.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return;
             }
 
@@ -1050,11 +1050,11 @@ namespace Zenject.Internal
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 519202, XrefRangeEnd = 519215, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe bool _TryGetInjectConstructor_b__3(Il2CppSystem.Type a)
             {
-                IntPtr obj0;
+                IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(a);
-                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass11_0.NativeMethodInfoPtr__TryGetInjectConstructor_b__3_Internal_Boolean_Type_0, (IntPtr)this.Pointer, param_0, out obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass11_0.NativeMethodInfoPtr__TryGetInjectConstructor_b__3_Internal_Boolean_Type_0, (IntPtr)this.Pointer, param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(obj1);
             }
 
@@ -1107,12 +1107,12 @@ namespace Zenject.Internal
         [CachedScanResults(RefRangeStart = 519239, RefRangeEnd = 519240, XrefRangeStart = 519224, XrefRangeEnd = 519239, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void AddCustomInjectAttribute(Il2CppSystem.Type type)
         {
-            IntPtr obj0;
+            IntPtr exception;
             void** param_0 = stackalloc void*[1];
             *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(type);
             // Instance pointer is zero because the target is static.
-            IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.NativeMethodInfoPtr_AddCustomInjectAttribute_Public_Static_Void_Type_0, IntPtr.Zero, param_0, out obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.NativeMethodInfoPtr_AddCustomInjectAttribute_Public_Static_Void_Type_0, IntPtr.Zero, param_0, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return;
         }
 
@@ -1122,11 +1122,11 @@ namespace Zenject.Internal
         [CachedScanResults(RefRangeStart = 519276, RefRangeEnd = 519277, XrefRangeStart = 519240, XrefRangeEnd = 519276, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         unsafe public static Zenject.Internal.ReflectionTypeInfo GetReflectionInfo(Il2CppSystem.Type type)
         {
-            IntPtr obj0;
+            IntPtr exception;
             void** param_0 = stackalloc void*[1];
             *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(type);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.NativeMethodInfoPtr_GetReflectionInfo_Public_Static_ReflectionTypeInfo_Type_0, IntPtr.Zero, param_0, out obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.NativeMethodInfoPtr_GetReflectionInfo_Public_Static_ReflectionTypeInfo_Type_0, IntPtr.Zero, param_0, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr = ret;
             Zenject.Internal.ReflectionTypeInfo result;
             if (ret == IntPtr.Zero)
@@ -1147,11 +1147,11 @@ namespace Zenject.Internal
         [CachedScanResults(RefRangeStart = 519317, RefRangeEnd = 519318, XrefRangeStart = 519277, XrefRangeEnd = 519317, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         unsafe public static Il2CppSystem.Collections.Generic.List<Zenject.Internal.ReflectionTypeInfo.InjectPropertyInfo> GetPropertyInfos(Il2CppSystem.Type type)
         {
-            IntPtr obj0;
+            IntPtr exception;
             void** param_0 = stackalloc void*[1];
             *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(type);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.NativeMethodInfoPtr_GetPropertyInfos_Private_Static_List_1_InjectPropertyInfo_Type_0, IntPtr.Zero, param_0, out obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.NativeMethodInfoPtr_GetPropertyInfos_Private_Static_List_1_InjectPropertyInfo_Type_0, IntPtr.Zero, param_0, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr = ret;
             Il2CppSystem.Collections.Generic.List<Zenject.Internal.ReflectionTypeInfo.InjectPropertyInfo> result;
             if (ret == IntPtr.Zero)
@@ -1172,11 +1172,11 @@ namespace Zenject.Internal
         [CachedScanResults(RefRangeStart = 519358, RefRangeEnd = 519359, XrefRangeStart = 519318, XrefRangeEnd = 519358, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         unsafe public static Il2CppSystem.Collections.Generic.List<Zenject.Internal.ReflectionTypeInfo.InjectFieldInfo> GetFieldInfos(Il2CppSystem.Type type)
         {
-            IntPtr obj0;
+            IntPtr exception;
             void** param_0 = stackalloc void*[1];
             *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(type);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.NativeMethodInfoPtr_GetFieldInfos_Private_Static_List_1_InjectFieldInfo_Type_0, IntPtr.Zero, param_0, out obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.NativeMethodInfoPtr_GetFieldInfos_Private_Static_List_1_InjectFieldInfo_Type_0, IntPtr.Zero, param_0, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr = ret;
             Il2CppSystem.Collections.Generic.List<Zenject.Internal.ReflectionTypeInfo.InjectFieldInfo> result;
             if (ret == IntPtr.Zero)
@@ -1197,11 +1197,11 @@ namespace Zenject.Internal
         [CachedScanResults(RefRangeStart = 519432, RefRangeEnd = 519433, XrefRangeStart = 519359, XrefRangeEnd = 519432, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         unsafe public static Il2CppSystem.Collections.Generic.List<Zenject.Internal.ReflectionTypeInfo.InjectMethodInfo> GetMethodInfos(Il2CppSystem.Type type)
         {
-            IntPtr obj0;
+            IntPtr exception;
             void** param_0 = stackalloc void*[1];
             *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(type);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.NativeMethodInfoPtr_GetMethodInfos_Private_Static_List_1_InjectMethodInfo_Type_0, IntPtr.Zero, param_0, out obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.NativeMethodInfoPtr_GetMethodInfos_Private_Static_List_1_InjectMethodInfo_Type_0, IntPtr.Zero, param_0, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr = ret;
             Il2CppSystem.Collections.Generic.List<Zenject.Internal.ReflectionTypeInfo.InjectMethodInfo> result;
             if (ret == IntPtr.Zero)
@@ -1222,11 +1222,11 @@ namespace Zenject.Internal
         [CachedScanResults(RefRangeStart = 519470, RefRangeEnd = 519471, XrefRangeStart = 519433, XrefRangeEnd = 519470, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         unsafe public static Zenject.Internal.ReflectionTypeInfo.InjectConstructorInfo GetConstructorInfo(Il2CppSystem.Type type)
         {
-            IntPtr obj0;
+            IntPtr exception;
             void** param_0 = stackalloc void*[1];
             *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(type);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.NativeMethodInfoPtr_GetConstructorInfo_Private_Static_InjectConstructorInfo_Type_0, IntPtr.Zero, param_0, out obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.NativeMethodInfoPtr_GetConstructorInfo_Private_Static_InjectConstructorInfo_Type_0, IntPtr.Zero, param_0, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr = ret;
             Zenject.Internal.ReflectionTypeInfo.InjectConstructorInfo result;
             if (ret == IntPtr.Zero)
@@ -1247,14 +1247,14 @@ namespace Zenject.Internal
         [CachedScanResults(RefRangeStart = 519498, RefRangeEnd = 519500, XrefRangeStart = 519471, XrefRangeEnd = 519498, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         unsafe public static Zenject.Internal.ReflectionTypeInfo.InjectParameterInfo CreateInjectableInfoForParam(Il2CppSystem.Type parentType, Il2CppSystem.Reflection.ParameterInfo paramInfo)
         {
-            IntPtr obj0;
+            IntPtr exception;
             // Two slots, in the native parameter order: parent type first, then the parameter
             // info. Swapping them would pass the wrong object to each parameter.
             void** param_0 = stackalloc void*[2];
             *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(parentType);
             *(IntPtr*)((byte*)param_0 + sizeof(IntPtr) * 1) = IL2CPP.Il2CppObjectBaseToPtr(paramInfo);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.NativeMethodInfoPtr_CreateInjectableInfoForParam_Private_Static_InjectParameterInfo_Type_ParameterInfo_0, IntPtr.Zero, param_0, out obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.NativeMethodInfoPtr_CreateInjectableInfoForParam_Private_Static_InjectParameterInfo_Type_ParameterInfo_0, IntPtr.Zero, param_0, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr = ret;
             Zenject.Internal.ReflectionTypeInfo.InjectParameterInfo result;
             if (ret == IntPtr.Zero)
@@ -1275,13 +1275,13 @@ namespace Zenject.Internal
         [CachedScanResults(RefRangeStart = 519525, RefRangeEnd = 519527, XrefRangeStart = 519500, XrefRangeEnd = 519525, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         unsafe public static Zenject.InjectableInfo GetInjectableInfoForMember(Il2CppSystem.Type parentType, Il2CppSystem.Reflection.MemberInfo memInfo)
         {
-            IntPtr obj0;
+            IntPtr exception;
             // Same two-slot layout: the parent type, then the member info.
             void** param_0 = stackalloc void*[2];
             *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(parentType);
             *(IntPtr*)((byte*)param_0 + sizeof(IntPtr) * 1) = IL2CPP.Il2CppObjectBaseToPtr(memInfo);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.NativeMethodInfoPtr_GetInjectableInfoForMember_Private_Static_InjectableInfo_Type_MemberInfo_0, IntPtr.Zero, param_0, out obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.NativeMethodInfoPtr_GetInjectableInfoForMember_Private_Static_InjectableInfo_Type_MemberInfo_0, IntPtr.Zero, param_0, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr = ret;
             Zenject.InjectableInfo result;
             if (ret == IntPtr.Zero)
@@ -1302,11 +1302,11 @@ namespace Zenject.Internal
         [CachedScanResults(RefRangeStart = 519557, RefRangeEnd = 519558, XrefRangeStart = 519527, XrefRangeEnd = 519557, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         unsafe public static Il2CppSystem.Reflection.ConstructorInfo TryGetInjectConstructor(Il2CppSystem.Type type)
         {
-            IntPtr obj0;
+            IntPtr exception;
             void** param_0 = stackalloc void*[1];
             *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(type);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.NativeMethodInfoPtr_TryGetInjectConstructor_Private_Static_ConstructorInfo_Type_0, IntPtr.Zero, param_0, out obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.NativeMethodInfoPtr_TryGetInjectConstructor_Private_Static_ConstructorInfo_Type_0, IntPtr.Zero, param_0, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr = ret;
             Il2CppSystem.Reflection.ConstructorInfo result;
             if (ret == IntPtr.Zero)
