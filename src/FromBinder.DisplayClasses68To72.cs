@@ -18,7 +18,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 				// Reads the raw pointer stored at the field's byte offset inside the native
 				// object; the offset is resolved at run time, so layout changes in the native
 				// class need no change here.
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass68_0_0));
+				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass68_0_0));
 				nint num2 = *(nint*)(void*)num;
 				// A zero pointer means the captured field was never set, and it maps to null
 				// instead of a wrapper around address zero.
@@ -30,11 +30,11 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stores go through the GC write barrier rather than a plain pointer write, so the
 				// native collector sees the new reference from this object; a raw store could let
 				// the captured object be collected while still referenced.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass68_0_0)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass68_0_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -44,7 +44,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			{
 				// This field caches the delegate built for the lambda, so null means it has not
 				// been created yet.
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__2));
+				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__2));
 				nint num2 = *(nint*)(void*)num;
 				if (num2 == IntPtr.Zero)
 				{
@@ -54,8 +54,8 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__2)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -78,7 +78,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			void** ptr = null;
 			// The native parameterless constructor is run explicitly after allocation, since
 			// il2cpp_object_new only allocates and does not run constructors.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			// Turns a native exception reported through exception into a managed throw; the allocated
 			// object is then left unconstructed.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -89,13 +89,13 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 		{
 			// Throws early if this wrapper has no native object, before any argument is
 			// marshalled.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			// One argument slot holding the component's native pointer; a null component is passed
 			// as a zero pointer, not rejected.
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)x);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentsInHierarchyBase_b__3_Internal_Boolean_Component_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentsInHierarchyBase_b__3_Internal_Boolean_Component_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed bool; unboxing gives a pointer to its value. A null
 			// return would fault here, so the native lambda is expected to always return a value.
@@ -128,7 +128,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 		{
 			get
 			{
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ctx));
+				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ctx));
 				nint num2 = *(nint*)(void*)num;
 				if (num2 == IntPtr.Zero)
 				{
@@ -138,7 +138,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			}
 			set
 			{
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ctx)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ctx)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -159,7 +159,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 		{
 			IntPtr exception = default(IntPtr);
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -167,14 +167,14 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 493237, XrefRangeEnd = 493241, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe IProvider _FromMethodUntyped_b__0(DiContainer container, Il2CppSystem.Type type)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			// Two argument slots in declaration order, container then type; each is a native
 			// pointer, and a null argument becomes zero.
 			IntPtr* ptr = stackalloc IntPtr[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)container);
-			*(nint*)((nuint)(nint)ptr + ((nuint)1u) * (nuint)sizeof(nuint)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)type);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromMethodUntyped_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
+			*(nint*)((nuint)(nint)ptr + ((nuint)1u) * (nuint)sizeof(nuint)) = IL2CPP.Il2CppObjectBaseToPtr(type);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromMethodUntyped_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			nint num = intPtr2;
 			// A null provider from the native lambda is returned as null rather than wrapped.
@@ -209,7 +209,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 		{
 			get
 			{
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_method));
+				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_method));
 				nint num2 = *(nint*)(void*)num;
 				if (num2 == IntPtr.Zero)
 				{
@@ -219,7 +219,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			}
 			set
 			{
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_method)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_method)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -240,7 +240,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 		{
 			IntPtr exception = default(IntPtr);
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -248,13 +248,13 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 493241, XrefRangeEnd = 493245, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe IProvider _FromMethodMultipleUntyped_b__0(DiContainer container, Il2CppSystem.Type type)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			// Same layout as the untyped single variant: container in slot 0, type in slot 1.
 			IntPtr* ptr = stackalloc IntPtr[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)container);
-			*(nint*)((nuint)(nint)ptr + ((nuint)1u) * (nuint)sizeof(nuint)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)type);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromMethodMultipleUntyped_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
+			*(nint*)((nuint)(nint)ptr + ((nuint)1u) * (nuint)sizeof(nuint)) = IL2CPP.Il2CppObjectBaseToPtr(type);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromMethodMultipleUntyped_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			nint num = intPtr2;
 			if (intPtr2 == IntPtr.Zero)
@@ -286,7 +286,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 		{
 			get
 			{
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_method));
+				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_method));
 				nint num2 = *(nint*)(void*)num;
 				if (num2 == IntPtr.Zero)
 				{
@@ -296,7 +296,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			}
 			set
 			{
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_method)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_method)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -317,7 +317,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 		{
 			IntPtr exception = default(IntPtr);
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -325,12 +325,12 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 493245, XrefRangeEnd = 493247, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe IProvider _FromMethodBase_b__0(DiContainer container, Il2CppSystem.Type type)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)container);
-			*(nint*)((nuint)(nint)ptr + ((nuint)1u) * (nuint)sizeof(nuint)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)type);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromMethodBase_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
+			*(nint*)((nuint)(nint)ptr + ((nuint)1u) * (nuint)sizeof(nuint)) = IL2CPP.Il2CppObjectBaseToPtr(type);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromMethodBase_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			nint num = intPtr2;
 			if (intPtr2 == IntPtr.Zero)
@@ -373,7 +373,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 		{
 			get
 			{
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_method));
+				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_method));
 				nint num2 = *(nint*)(void*)num;
 				if (num2 == IntPtr.Zero)
 				{
@@ -383,7 +383,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			}
 			set
 			{
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_method)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_method)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

@@ -30,11 +30,11 @@ namespace Zenject
                 {
                     // Field offsets are fetched from the runtime on every access, not hard-coded,
                     // so the wrapper follows the native layout of the closure class.
-                    IntPtr fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_createNew)); return *(bool*)fieldPtr;
+                    IntPtr fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_createNew)); return *(bool*)fieldPtr;
                 }
                 set
                 {
-                    *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_createNew)) = value;
+                    *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_createNew)) = value;
                 }
             }
         }
@@ -57,7 +57,7 @@ namespace Zenject
             {
                 // The native constructor runs with no arguments on the freshly allocated object,
                 // and any exception it raises is rethrown here as a managed exception.
-                IntPtr exception = IntPtr.Zero; IntPtr* param = null; IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
+                IntPtr exception = IntPtr.Zero; IntPtr* param = null; IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             static __c__DisplayClass58_0()
             {
@@ -88,11 +88,11 @@ namespace Zenject
                     // The string is copied into a managed string on every read; edits to the
                     // returned value never reach the native field, so write it back through the
                     // setter.
-                    IntPtr fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resourcePath)); return IL2CPP.Il2CppStringToManaged(*(nint*)fieldPtr);
+                    IntPtr fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resourcePath)); return IL2CPP.Il2CppStringToManaged(*(nint*)fieldPtr);
                 }
                 set
                 {
-                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Reference fields go through the garbage collector's write barrier rather
                     // than a plain store, so the collector tracks the new string; a raw pointer
                     // write here could let it be collected or missed while still referenced.
@@ -106,25 +106,25 @@ namespace Zenject
                     // A zero field value yields null instead of a wrapper around a null pointer,
                     // and each call builds a fresh wrapper, so two reads need not be the same
                     // managed instance.
-                    IntPtr fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)); nint value = *(nint*)fieldPtr; return (value == 0) ? null : new FromBinder(value);
+                    IntPtr fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)); nint value = *(nint*)fieldPtr; return (value == 0) ? null : new FromBinder(value);
                 }
                 set
                 {
-                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // A null binder is stored as a zero pointer, since the plain conversion
                     // accepts null where the NotNull form would throw.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe bool createNew
             {
                 get
                 {
-                    IntPtr fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_createNew)); return *(bool*)fieldPtr;
+                    IntPtr fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_createNew)); return *(bool*)fieldPtr;
                 }
                 set
                 {
-                    *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_createNew)) = value;
+                    *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_createNew)) = value;
                 }
             }
             /// <summary>
@@ -137,13 +137,13 @@ namespace Zenject
                 // Only the native pointer of this object is required; container and type go
                 // through the non-throwing conversion, so either may be null and is passed to
                 // native code as a zero pointer.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this); IntPtr* ptr = stackalloc IntPtr[2];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)container);
-                ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)type);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr* ptr = stackalloc IntPtr[2];
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
+                ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(type);
                 IntPtr exception = IntPtr.Zero;
                 // The native exception slot is checked right after the call, so a managed
                 // exception is raised before the return pointer is read or wrapped.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromScriptableObjectResourceInternal_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromScriptableObjectResourceInternal_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero return from the native call maps to null, so callers see no wrapper
                 // around a null provider pointer.
                 IntPtr intPtr2 = intPtr; return (intPtr == IntPtr.Zero) ? null : new IProvider(intPtr2);
@@ -163,7 +163,7 @@ namespace Zenject
             [CachedScanResults(RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, RefRangeStart = 725, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass59_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass59_0>.NativeClassPtr))
             {
-                IntPtr exception = IntPtr.Zero; IntPtr* param = null; IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
+                IntPtr exception = IntPtr.Zero; IntPtr* param = null; IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             static __c__DisplayClass59_0()
             {
@@ -178,11 +178,11 @@ namespace Zenject
             {
                 get
                 {
-                    IntPtr fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resourcePath)); return IL2CPP.Il2CppStringToManaged(*(nint*)fieldPtr);
+                    IntPtr fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resourcePath)); return IL2CPP.Il2CppStringToManaged(*(nint*)fieldPtr);
                 }
                 set
                 {
-                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resourcePath)), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
@@ -193,11 +193,11 @@ namespace Zenject
             [CallerCount(0)][CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 492795, XrefRangeEnd = 492799, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe IProvider _FromResource_b__0(DiContainer container, Il2CppSystem.Type type)
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this); IntPtr* ptr = stackalloc IntPtr[2];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)container);
-                ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)type);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr* ptr = stackalloc IntPtr[2];
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
+                ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(type);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromResource_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromResource_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr2 = intPtr; return (intPtr == IntPtr.Zero) ? null : new IProvider(intPtr2);
             }
         }
@@ -215,7 +215,7 @@ namespace Zenject
             [CachedScanResults(RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, RefRangeStart = 725, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass60_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass60_0>.NativeClassPtr))
             {
-                IntPtr exception = IntPtr.Zero; IntPtr* param = null; IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
+                IntPtr exception = IntPtr.Zero; IntPtr* param = null; IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             static __c__DisplayClass60_0()
             {
@@ -230,22 +230,22 @@ namespace Zenject
             {
                 get
                 {
-                    IntPtr fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resourcePath)); return IL2CPP.Il2CppStringToManaged(*(nint*)fieldPtr);
+                    IntPtr fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resourcePath)); return IL2CPP.Il2CppStringToManaged(*(nint*)fieldPtr);
                 }
                 set
                 {
-                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resourcePath)), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
             [CallerCount(0)][CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 492799, XrefRangeEnd = 492803, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe IProvider _FromResources_b__0(DiContainer container, Il2CppSystem.Type type)
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this); IntPtr* ptr = stackalloc IntPtr[2];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)container);
-                ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)type);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr* ptr = stackalloc IntPtr[2];
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
+                ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(type);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromResources_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromResources_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr2 = intPtr; return (intPtr == IntPtr.Zero) ? null : new IProvider(intPtr2);
             }
         }
@@ -264,7 +264,7 @@ namespace Zenject
             [CachedScanResults(RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, RefRangeStart = 725, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass61_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr))
             {
-                IntPtr exception = IntPtr.Zero; IntPtr* param = null; IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
+                IntPtr exception = IntPtr.Zero; IntPtr* param = null; IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             static __c__DisplayClass61_0()
             {
@@ -283,11 +283,11 @@ namespace Zenject
             {
                 get
                 {
-                    IntPtr fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_includeInactive)); return *(bool*)fieldPtr;
+                    IntPtr fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_includeInactive)); return *(bool*)fieldPtr;
                 }
                 set
                 {
-                    *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_includeInactive)) = value;
+                    *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_includeInactive)) = value;
                 }
             }
             /// <summary>
@@ -296,11 +296,11 @@ namespace Zenject
             [CallerCount(0)][CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 492803, XrefRangeEnd = 492819, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe IProvider _FromComponentInChildren_b__0(DiContainer container, Il2CppSystem.Type concreteType)
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this); IntPtr* ptr = stackalloc IntPtr[2];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)container);
-                ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)concreteType);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr* ptr = stackalloc IntPtr[2];
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
+                ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(concreteType);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentInChildren_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentInChildren_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr2 = intPtr; return (intPtr == IntPtr.Zero) ? null : new IProvider(intPtr2);
             }
         }

@@ -14,7 +14,7 @@ public class Installer : InstallerBase
         IntPtr exception = IntPtr.Zero;
         // The object is only allocated above; this runs the native parameterless constructor on
         // it, with no arguments.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         // A non-zero exception pointer becomes a managed exception here.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

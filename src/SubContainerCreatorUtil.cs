@@ -20,7 +20,7 @@ namespace Zenject
             IntPtr exception = default;
             // Argument pointers must follow the native parameter order: bind info first, then the
             // container.
-            void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)subContainerBindInfo).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)subContainer).ToPointer() };
+            void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr(subContainerBindInfo).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(subContainer).ToPointer() };
             // The target is static, so no instance pointer is passed. Any native exception comes
             // back through exception rather than being thrown here.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyBindSettings_Public_Static_Void_SubContainerCreatorBindInfo_DiContainer_0, IntPtr.Zero, ptr, out exception);
