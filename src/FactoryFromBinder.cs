@@ -193,7 +193,7 @@ public class FactoryFromBinder<TParam1, TParam2, TContract> : FactoryFromBinderB
             {
                 // Reads the field directly at its native offset inside the object; no native
                 // getter is called.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_method));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_method));
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Func<DiContainer, TParam1, TParam2, TContract>(intPtr2);
             }
@@ -203,7 +203,7 @@ public class FactoryFromBinder<TParam1, TParam2, TContract> : FactoryFromBinderB
                 // Writes go through the GC write barrier so the native collector sees the new
                 // reference; a plain pointer store could let the delegate be collected while still
                 // referenced.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_method)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (long)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_method)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

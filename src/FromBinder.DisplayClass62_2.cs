@@ -35,7 +35,7 @@ public partial class FromBinder
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass62_2.NativeFieldInfoPtr_ctx));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass62_2.NativeFieldInfoPtr_ctx));
 				nint num2 = *(nint*)num;
 				if (num2 == 0L)
 				{
@@ -60,7 +60,7 @@ public partial class FromBinder
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass62_2.NativeFieldInfoPtr_monoBehaviour));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass62_2.NativeFieldInfoPtr_monoBehaviour));
 				nint num2 = *(nint*)num;
 				if (num2 == 0L)
 				{

@@ -30,14 +30,14 @@ public partial class FromBinder
 			get
 			{
 				// Native booleans take one byte, and any nonzero byte reads as true.
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass63_0.NativeFieldInfoPtr_includeInactive));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass63_0.NativeFieldInfoPtr_includeInactive));
 				return *(byte*)num != 0;
 			}
 			// The setter writes exactly 1 or 0 into that byte, leaving the neighbouring field
 			// bytes untouched.
 			set
 			{
-				*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass63_0.NativeFieldInfoPtr_includeInactive)) = (byte)(value ? 1 : 0);
+				*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass63_0.NativeFieldInfoPtr_includeInactive)) = (byte)(value ? 1 : 0);
 			}
 		}
 
@@ -45,12 +45,12 @@ public partial class FromBinder
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass63_0.NativeFieldInfoPtr_excludeSelf));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass63_0.NativeFieldInfoPtr_excludeSelf));
 				return *(byte*)num != 0;
 			}
 			set
 			{
-				*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass63_0.NativeFieldInfoPtr_excludeSelf)) = (byte)(value ? 1 : 0);
+				*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass63_0.NativeFieldInfoPtr_excludeSelf)) = (byte)(value ? 1 : 0);
 			}
 		}
 

@@ -40,7 +40,7 @@ public partial class FromBinder
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass63_1.NativeFieldInfoPtr_concreteType));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass63_1.NativeFieldInfoPtr_concreteType));
 				nint num2 = *(nint*)num;
 				if (num2 == 0L)
 				{
@@ -61,7 +61,7 @@ public partial class FromBinder
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass63_1.NativeFieldInfoPtr_field_Public___c__DisplayClass63_0_0));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass63_1.NativeFieldInfoPtr_field_Public___c__DisplayClass63_0_0));
 				nint num2 = *(nint*)num;
 				if (num2 == 0L)
 				{

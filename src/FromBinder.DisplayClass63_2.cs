@@ -36,7 +36,7 @@ public partial class FromBinder
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass63_2.NativeFieldInfoPtr_ctx));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass63_2.NativeFieldInfoPtr_ctx));
 				nint num2 = *(nint*)num;
 				if (num2 == 0L)
 				{
@@ -55,7 +55,7 @@ public partial class FromBinder
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass63_2.NativeFieldInfoPtr_monoBehaviour));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass63_2.NativeFieldInfoPtr_monoBehaviour));
 				nint num2 = *(nint*)num;
 				if (num2 == 0L)
 				{

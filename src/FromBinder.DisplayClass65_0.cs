@@ -32,7 +32,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			{
 				// The field offset is read from the native field handle at run time, so the read
 				// follows the layout the runtime actually uses.
-				IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_concreteType));
+				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_concreteType));
 				IntPtr intPtr = *(IntPtr*)(void*)num;
 				// A zero slot means the native field is null, so null is returned instead of
 				// wrapping a zero pointer.
@@ -47,7 +47,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference stores go through the collector's write barrier so it sees the new
 				// reference. A plain pointer write would skip the barrier.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_concreteType)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_concreteType)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

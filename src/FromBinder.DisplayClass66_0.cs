@@ -40,7 +40,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			{
 				// The offset comes from the runtime for each access, so nothing here hardcodes the
 				// native layout.
-				IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_concreteType));
+				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_concreteType));
 				IntPtr intPtr = *(IntPtr*)(void*)num;
 				// A null native field reads back as null rather than as a wrapper around a zero
 				// pointer.
@@ -55,7 +55,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The write barrier keeps the collector aware of the stored Type. A null value
 				// stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_concreteType)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_concreteType)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

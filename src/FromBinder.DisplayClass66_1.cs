@@ -38,7 +38,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			{
 				// The offset comes from the runtime, and the slot holds a native reference or
 				// zero.
-				IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monoBehaviour));
+				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monoBehaviour));
 				IntPtr intPtr = *(IntPtr*)(void*)num;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -51,7 +51,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The write barrier records the stored MonoBehaviour reference for the collector.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monoBehaviour)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monoBehaviour)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -36,7 +36,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			get
 			{
 				// A bool field is stored as one byte at the runtime-supplied offset.
-				IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_includeInactive));
+				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_includeInactive));
 				// Any non-zero byte reads as true.
 				return *(sbyte*)(void*)num != 0;
 			}
@@ -44,7 +44,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			// involved.
 			set
 			{
-				*(sbyte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_includeInactive)) = (sbyte)(value ? 1 : 0);
+				*(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_includeInactive)) = (sbyte)(value ? 1 : 0);
 			}
 		}
 

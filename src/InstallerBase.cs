@@ -91,7 +91,7 @@ public class InstallerBase : Il2CppSystem.Object
         get
         {
             // Reads the field directly at its native offset, and a zero pointer yields null.
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(InstallerBase.NativeFieldInfoPtr__container));
+            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(InstallerBase.NativeFieldInfoPtr__container));
             return intPtr != IntPtr.Zero ? new DiContainer(intPtr) : null;
         }
         set

@@ -63,8 +63,8 @@ namespace Zenject
 			{
 				// Field offsets are read from native metadata on each access, so the layout is
 				// never hardcoded.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(TypeValuePair.NativeFieldInfoPtr_Type));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TypeValuePair.NativeFieldInfoPtr_Type));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Type type;
 				// A zero pointer maps to null; otherwise a fresh wrapper is created on every read.
 				if (intPtr2 == IntPtr.Zero)
@@ -82,7 +82,7 @@ namespace Zenject
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Writes go through the GC write barrier so the collector sees the new reference;
 				// a null value stores zero.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(TypeValuePair.NativeFieldInfoPtr_Type)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(TypeValuePair.NativeFieldInfoPtr_Type)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -90,8 +90,8 @@ namespace Zenject
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(TypeValuePair.NativeFieldInfoPtr_Value));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TypeValuePair.NativeFieldInfoPtr_Value));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Object @object;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -106,7 +106,7 @@ namespace Zenject
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(TypeValuePair.NativeFieldInfoPtr_Value)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(TypeValuePair.NativeFieldInfoPtr_Value)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

@@ -19,7 +19,7 @@ public class LookupId : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(LookupId.NativeFieldInfoPtr_Provider));
+			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(LookupId.NativeFieldInfoPtr_Provider));
 			// A zero field gives null rather than a wrapper around a zero pointer.
 			return intPtr2 == IntPtr.Zero ? null : new IProvider(intPtr2);
 		}
@@ -29,7 +29,7 @@ public class LookupId : Il2CppSystem.Object
 			// The store goes through the GC write barrier so the native collector sees the new
 			// reference. The value uses the non-NotNull conversion, so a null provider is
 			// accepted.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(LookupId.NativeFieldInfoPtr_Provider)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(LookupId.NativeFieldInfoPtr_Provider)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -37,7 +37,7 @@ public class LookupId : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LookupId.NativeFieldInfoPtr_BindingId));
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LookupId.NativeFieldInfoPtr_BindingId));
 			// Boxes a copy of the native struct field, so changing the returned BindingId never
 			// writes back into this LookupId. There is no setter.
 			return new BindingId(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingId>.NativeClassPtr, ptr));
