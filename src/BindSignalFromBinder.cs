@@ -33,7 +33,7 @@ namespace Zenject {
             // The four arguments must stay in the native constructor's parameter order (bind info,
             // statement, getter, container); swapping two of them still compiles but passes
             // objects of the wrong type to native code.
-            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.NativeMethodInfoPtr__ctor_Public_Void_SignalBindingBindInfo_BindStatement_Func_2_TObject_Action_1_TSignal_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.NativeMethodInfoPtr__ctor_Public_Void_SignalBindingBindInfo_BindStatement_Func_2_TObject_Action_1_TSignal_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
             // A native exception comes back through the out pointer rather than as a managed
             // throw; it must be checked before returning, or a half-built object would reach the
             // caller as if it had been constructed.
@@ -342,7 +342,7 @@ namespace Zenject {
 				        .NativeClassPtr))
 	        {
 		        System.IntPtr exception = System.IntPtr.Zero;
-		        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+		        IL2CPP.il2cpp_runtime_invoke(
 			        BindSignalFromBinder<TObject, TSignal>.__c__DisplayClass8_0.NativeMethodInfoPtr__ctor_Public_Void_0,
 			        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		        Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -502,7 +502,7 @@ namespace Zenject {
 	        public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BindSignalFromBinder<TObject, TSignal>.__c>.NativeClassPtr))
 	        {
 		        System.IntPtr exception = System.IntPtr.Zero;
-		        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		        IL2CPP.il2cpp_runtime_invoke(BindSignalFromBinder<TObject, TSignal>.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		        Il2CppException.RaiseExceptionIfNecessary(exception);
 	        }
 

@@ -42,7 +42,7 @@ public class FactoryFromBinder<TParam1, TParam2, TContract> : FactoryFromBinderB
         *(ptr2) = IL2CPP.Il2CppObjectBaseToPtr(container);
         *(ptr2 + 1) = IL2CPP.Il2CppObjectBaseToPtr(bindInfo);
         *(ptr2 + 2) = IL2CPP.Il2CppObjectBaseToPtr(factoryBindInfo);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_DiContainer_BindInfo_FactoryBindInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_DiContainer_BindInfo_FactoryBindInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
         // Any exception thrown on the native side is rethrown here as a managed exception, after
         // the call has already returned.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -73,8 +73,7 @@ public class FactoryFromBinder<TParam1, TParam2, TContract> : FactoryFromBinderB
         IntPtr exception;
         // The overload without arguments passes a null argument array, which is valid for a native
         // method that takes no parameters.
-        IntPtr* intPtr2 = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromSubContainerResolve_Public_FactorySubContainerBinder_3_TParam1_TParam2_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromSubContainerResolve_Public_FactorySubContainerBinder_3_TParam1_TParam2_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         IntPtr intPtr3 = intPtr;
         return (intPtr == IntPtr.Zero) ? null : new FactorySubContainerBinder<TParam1, TParam2, TContract>(intPtr3);
@@ -145,8 +144,7 @@ public class FactoryFromBinder<TParam1, TParam2, TContract> : FactoryFromBinderB
         public unsafe __c__DisplayClass1_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FactoryFromBinder<TParam1, TParam2, TContract>.__c__DisplayClass1_0>.NativeClassPtr))
         {
             IntPtr exception;
-            IntPtr* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -287,8 +285,7 @@ public class FactoryFromBinder<TParam1, TParam2, TContract> : FactoryFromBinderB
         public unsafe __c__2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FactoryFromBinder<TParam1, TParam2, TContract>.__c__2<TSubFactory>>.NativeClassPtr))
         {
             IntPtr exception;
-            IntPtr* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -302,7 +299,7 @@ public class FactoryFromBinder<TParam1, TParam2, TContract> : FactoryFromBinderB
             IntPtr exception;
             IntPtr* ptr2 = stackalloc IntPtr[1];
             *(ptr2) = IL2CPP.Il2CppObjectBaseToPtr(x);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromFactory_b__2_0_Internal_Void_ConcreteBinderGeneric_1_IFactory_3_TParam1_TParam2_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromFactory_b__2_0_Internal_Void_ConcreteBinderGeneric_1_IFactory_3_TParam1_TParam2_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -366,7 +366,7 @@ namespace Zenject
 			public unsafe __c__DisplayClass0_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TContract>>.NativeClassPtr))
 			{
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__DisplayClass0_0<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -451,7 +451,7 @@ namespace Zenject
 			public unsafe __c__1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TContract>>.NativeClassPtr))
 			{
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -463,7 +463,7 @@ namespace Zenject
 				IntPtr exception;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__FromPoolableMemoryPool_b__1_0_Internal_Void_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__1<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__FromPoolableMemoryPool_b__1_0_Internal_Void_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -540,7 +540,7 @@ namespace Zenject
 			public unsafe __c__3() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TContract>>.NativeClassPtr))
 			{
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -552,7 +552,7 @@ namespace Zenject
 				IntPtr exception;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__FromMonoPoolableMemoryPool_b__3_0_Internal_Void_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__3<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__FromMonoPoolableMemoryPool_b__3_0_Internal_Void_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -620,7 +620,7 @@ namespace Zenject
 			public unsafe __c__5() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>>.NativeClassPtr))
 			{
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -632,7 +632,7 @@ namespace Zenject
 				IntPtr exception;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.NativeMethodInfoPtr__FromPoolableMemoryPool_b__5_0_Internal_Void_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__5<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.NativeMethodInfoPtr__FromPoolableMemoryPool_b__5_0_Internal_Void_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -699,7 +699,7 @@ namespace Zenject
 			public unsafe __c__DisplayClass6_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FactoryFromBinder4Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>>.NativeClassPtr))
 			{
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder4Extensions.__c__DisplayClass6_0<TParam1, TParam2, TParam3, TParam4, TContract, TMemoryPool>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

@@ -65,10 +65,9 @@ public partial class FromBinder
 		{
 			IntPtr exception;
 			// The constructor takes no arguments, so a null argument array is passed.
-			void* value = null;
 			// A native exception is reported through exception and is rethrown on the next line as a
 			// managed exception, not left silently in exception.
-			IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass63_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+			IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass63_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -82,8 +82,7 @@ public partial class FromBinder
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass63_1>.NativeClassPtr))
 		{
 			IntPtr exception;
-			void* value = null;
-			IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass63_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+			IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass63_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

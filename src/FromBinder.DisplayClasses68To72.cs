@@ -75,10 +75,9 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FromBinder.__c__DisplayClass68_2>.NativeClassPtr))
 		{
 			IntPtr exception = default(IntPtr);
-			void** ptr = null;
 			// The native parameterless constructor is run explicitly after allocation, since
 			// il2cpp_object_new only allocates and does not run constructors.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Turns a native exception reported through exception into a managed throw; the allocated
 			// object is then left unconstructed.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -158,8 +157,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FromBinder.__c__DisplayClass69_0>.NativeClassPtr))
 		{
 			IntPtr exception = default(IntPtr);
-			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -239,8 +237,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FromBinder.__c__DisplayClass70_0>.NativeClassPtr))
 		{
 			IntPtr exception = default(IntPtr);
-			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -316,8 +313,7 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FromBinder.__c__DisplayClass71_0<TConcrete>>.NativeClassPtr))
 		{
 			IntPtr exception = default(IntPtr);
-			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -57,7 +57,7 @@ namespace Zenject
             {
                 // The native constructor runs with no arguments on the freshly allocated object,
                 // and any exception it raises is rethrown here as a managed exception.
-                IntPtr exception = IntPtr.Zero; IntPtr* param = null; IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
+                IntPtr exception = IntPtr.Zero; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             static __c__DisplayClass58_0()
             {
@@ -163,7 +163,7 @@ namespace Zenject
             [CachedScanResults(RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, RefRangeStart = 725, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass59_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass59_0>.NativeClassPtr))
             {
-                IntPtr exception = IntPtr.Zero; IntPtr* param = null; IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
+                IntPtr exception = IntPtr.Zero; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             static __c__DisplayClass59_0()
             {
@@ -215,7 +215,7 @@ namespace Zenject
             [CachedScanResults(RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, RefRangeStart = 725, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass60_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass60_0>.NativeClassPtr))
             {
-                IntPtr exception = IntPtr.Zero; IntPtr* param = null; IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
+                IntPtr exception = IntPtr.Zero; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             static __c__DisplayClass60_0()
             {
@@ -264,7 +264,7 @@ namespace Zenject
             [CachedScanResults(RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, RefRangeStart = 725, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass61_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr))
             {
-                IntPtr exception = IntPtr.Zero; IntPtr* param = null; IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
+                IntPtr exception = IntPtr.Zero; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             static __c__DisplayClass61_0()
             {

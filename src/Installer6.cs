@@ -25,7 +25,7 @@ public class Installer<TParam1, TParam2, TParam3, TParam4, TParam5, TDerived> : 
 		IntPtr exception;
 		// Allocation alone does not run native constructor logic, so the native constructor is
 		// invoked explicitly on the new object.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Installer<TParam1, TParam2, TParam3, TParam4, TParam5, TDerived>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(Installer<TParam1, TParam2, TParam3, TParam4, TParam5, TDerived>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// A native exception is rethrown here as a managed exception, after allocation.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

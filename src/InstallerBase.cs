@@ -27,8 +27,7 @@ public class InstallerBase : Il2CppSystem.Object
             // pointer, so no invoke runs on a null object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
-            IntPtr* intPtr3 = null;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(InstallerBase.NativeMethodInfoPtr_get_Container_Protected_get_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out exception);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(InstallerBase.NativeMethodInfoPtr_get_Container_Protected_get_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // A native exception reported through the out pointer becomes a managed throw before
             // the result is read.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -45,10 +44,9 @@ public class InstallerBase : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
-            IntPtr* intPtr3 = null;
             // The method is looked up on the object's runtime class, so a native subclass override
             // of IsEnabled is the one that runs.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InstallerBase.NativeMethodInfoPtr_get_IsEnabled_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out exception);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InstallerBase.NativeMethodInfoPtr_get_IsEnabled_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native Boolean arrives boxed and is unboxed and read in place.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -60,10 +58,9 @@ public class InstallerBase : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = default(IntPtr);
-        IntPtr* intPtr3 = null;
         // Resolved through the object's own virtual method table, so the subclass implementation
         // of InstallBindings runs.
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InstallerBase.NativeMethodInfoPtr_InstallBindings_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InstallerBase.NativeMethodInfoPtr_InstallBindings_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -73,8 +70,7 @@ public class InstallerBase : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InstallerBase>.NativeClassPtr))
     {
         var exception = default(IntPtr);
-        IntPtr* intPtr3 = null;
-        IL2CPP.il2cpp_runtime_invoke(InstallerBase.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out exception);
+        IL2CPP.il2cpp_runtime_invoke(InstallerBase.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

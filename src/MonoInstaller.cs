@@ -23,8 +23,7 @@ public class MonoInstaller : MonoInstallerBase
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoInstaller>.NativeClassPtr))
     {
         var exception = default(IntPtr);
-        IntPtr* intPtr3 = null;
-        IL2CPP.il2cpp_runtime_invoke(MonoInstaller.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out exception);
+        IL2CPP.il2cpp_runtime_invoke(MonoInstaller.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

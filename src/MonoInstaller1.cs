@@ -90,7 +90,7 @@ public class MonoInstaller<TDerived> : MonoInstaller where TDerived : MonoInstal
 		IntPtr exception;
 		// The object comes from the native allocator in the chained constructor; this call then
 		// runs the native parameterless constructor on it.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MonoInstaller<TDerived>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(MonoInstaller<TDerived>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

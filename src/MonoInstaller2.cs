@@ -30,7 +30,7 @@ public class MonoInstaller<TParam1, TDerived> : MonoInstallerBase where TDerived
 		IntPtr exception;
 		// Runs the native constructor on the freshly allocated object; a native exception surfaces
 		// on the next line.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MonoInstaller<TParam1, TDerived>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(MonoInstaller<TParam1, TDerived>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

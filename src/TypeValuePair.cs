@@ -30,7 +30,7 @@ namespace Zenject
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// The native constructor runs on the unboxed payload, so it fills the fields of the
 			// object allocated just above rather than a copy.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Type_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Type_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
 			// A managed exception thrown natively comes back through exception and is rethrown here.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}

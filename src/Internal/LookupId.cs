@@ -53,7 +53,7 @@ public class LookupId : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LookupId>.NativeClassPtr))
 	{
 		IntPtr exception;
-		void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(LookupId.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(LookupId.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -68,7 +68,7 @@ public class LookupId : Il2CppSystem.Object
 		// provider is passed as an object pointer.
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(bindingId));
 		IntPtr exception;
-		void* ptr2 = (void*)IL2CPP.il2cpp_runtime_invoke(LookupId.NativeMethodInfoPtr__ctor_Public_Void_IProvider_BindingId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(LookupId.NativeMethodInfoPtr__ctor_Public_Void_IProvider_BindingId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -92,7 +92,7 @@ public class LookupId : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(LookupId.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(LookupId.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
