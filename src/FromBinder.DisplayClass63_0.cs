@@ -91,7 +91,7 @@ public partial class FromBinder
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass63_0.NativeMethodInfoPtr__FromComponentInParents_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A null native result comes back as null, so callers must check it before use.
-			if (!(intPtr == 0L))
+			if (intPtr != IntPtr.Zero)
 			{
 				return new IProvider(intPtr);
 			}

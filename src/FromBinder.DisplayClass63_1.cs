@@ -42,7 +42,7 @@ public partial class FromBinder
 			{
 				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass63_1.NativeFieldInfoPtr_concreteType));
 				nint num2 = *(nint*)num;
-				if (num2 == 0L)
+				if (num2 == IntPtr.Zero)
 				{
 					return null;
 				}
@@ -63,7 +63,7 @@ public partial class FromBinder
 			{
 				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass63_1.NativeFieldInfoPtr_field_Public___c__DisplayClass63_0_0));
 				nint num2 = *(nint*)num;
-				if (num2 == 0L)
+				if (num2 == IntPtr.Zero)
 				{
 					return null;
 				}
@@ -101,7 +101,7 @@ public partial class FromBinder
 			void* obj = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(ctx) };
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass63_1.NativeMethodInfoPtr__FromComponentInParents_b__1_Internal_IEnumerable_1_Object_InjectContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			if (!(intPtr == 0L))
+			if (intPtr != IntPtr.Zero)
 			{
 				return new Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Object>(intPtr);
 			}

@@ -38,7 +38,7 @@ public partial class FromBinder
 			{
 				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass63_2.NativeFieldInfoPtr_ctx));
 				nint num2 = *(nint*)num;
-				if (num2 == 0L)
+				if (num2 == IntPtr.Zero)
 				{
 					return null;
 				}
@@ -57,7 +57,7 @@ public partial class FromBinder
 			{
 				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass63_2.NativeFieldInfoPtr_monoBehaviour));
 				nint num2 = *(nint*)num;
-				if (num2 == 0L)
+				if (num2 == IntPtr.Zero)
 				{
 					return null;
 				}

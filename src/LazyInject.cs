@@ -101,7 +101,7 @@ public class LazyInject<T> : Il2CppSystem.Object
 			DiContainer result;
 			// A zero field yields null; otherwise a new wrapper is made around the same native
 			// object on each read.
-			if (!(intPtr == (IntPtr)0))
+			if (intPtr != IntPtr.Zero)
 			{
 				result = new DiContainer(intPtr);
 				return result;
@@ -126,7 +126,7 @@ public class LazyInject<T> : Il2CppSystem.Object
 			IntPtr pointer = (IntPtr)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__context));
 			IntPtr intPtr = *(IntPtr*)(void*)pointer;
 			InjectContext result;
-			if (!(intPtr == (IntPtr)0))
+			if (intPtr != IntPtr.Zero)
 			{
 				result = new InjectContext(intPtr);
 				return result;

@@ -29,7 +29,7 @@ namespace Zenject.Internal
                 IntPtr intPtr = value;
                 Il2CppSystem.Collections.Generic.HashSet<Il2CppSystem.Type> result;
                 // A zero pointer maps to null so callers never get a wrapper around address zero.
-                if (intPtr == (IntPtr)0)
+                if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -173,7 +173,7 @@ namespace Zenject.Internal
                     Il2CppSystem.Type result;
                     // A zero slot means no reference is stored, so the getter returns null and
                     // builds no wrapper.
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -252,7 +252,7 @@ namespace Zenject.Internal
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReflectionTypeAnalyzer.__c__DisplayClass5_1.NativeFieldInfoPtr_x));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     Il2CppSystem.Reflection.PropertyInfo result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -315,7 +315,7 @@ namespace Zenject.Internal
                     IL2CPP.il2cpp_field_static_get_value(ReflectionTypeAnalyzer.__c.NativeFieldInfoPtr___9, (void*)&value);
                     IntPtr intPtr = value;
                     ReflectionTypeAnalyzer.__c result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -358,7 +358,7 @@ namespace Zenject.Internal
                     IL2CPP.il2cpp_field_static_get_value(ReflectionTypeAnalyzer.__c.NativeFieldInfoPtr___9__5_0, (void*)&value);
                     IntPtr intPtr = value;
                     Il2CppSystem.Func<Il2CppSystem.Reflection.PropertyInfo, bool> result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -397,7 +397,7 @@ namespace Zenject.Internal
                     IL2CPP.il2cpp_field_static_get_value(ReflectionTypeAnalyzer.__c.NativeFieldInfoPtr___9__6_0, (void*)&value);
                     IntPtr intPtr = value;
                     Il2CppSystem.Func<Il2CppSystem.Reflection.FieldInfo, bool> result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -436,7 +436,7 @@ namespace Zenject.Internal
                     IL2CPP.il2cpp_field_static_get_value(ReflectionTypeAnalyzer.__c.NativeFieldInfoPtr___9__7_0, (void*)&value);
                     IntPtr intPtr = value;
                     Il2CppSystem.Func<Il2CppSystem.Reflection.MethodInfo, bool> result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -475,7 +475,7 @@ namespace Zenject.Internal
                     IL2CPP.il2cpp_field_static_get_value(ReflectionTypeAnalyzer.__c.NativeFieldInfoPtr___9__11_0, (void*)&value);
                     IntPtr intPtr = value;
                     Il2CppSystem.Func<Il2CppSystem.Reflection.ConstructorInfo, bool> result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -514,7 +514,7 @@ namespace Zenject.Internal
                     IL2CPP.il2cpp_field_static_get_value(ReflectionTypeAnalyzer.__c.NativeFieldInfoPtr___9__11_1, (void*)&value);
                     IntPtr intPtr = value;
                     Il2CppSystem.Func<Il2CppSystem.Reflection.ConstructorInfo, bool> result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -554,7 +554,7 @@ namespace Zenject.Internal
                     IL2CPP.il2cpp_field_static_get_value(ReflectionTypeAnalyzer.__c.NativeFieldInfoPtr___9__11_2, (void*)&value);
                     IntPtr intPtr = value;
                     Il2CppSystem.Func<Il2CppSystem.Reflection.ConstructorInfo, int> result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -665,7 +665,7 @@ namespace Zenject.Internal
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReflectionTypeAnalyzer.__c__DisplayClass6_0.NativeFieldInfoPtr_type));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     Il2CppSystem.Type result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -737,7 +737,7 @@ namespace Zenject.Internal
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReflectionTypeAnalyzer.__c__DisplayClass6_1.NativeFieldInfoPtr_x));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     Il2CppSystem.Reflection.FieldInfo result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -823,7 +823,7 @@ namespace Zenject.Internal
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReflectionTypeAnalyzer.__c__DisplayClass7_0.NativeFieldInfoPtr_type));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     Il2CppSystem.Type result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -851,7 +851,7 @@ namespace Zenject.Internal
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReflectionTypeAnalyzer.__c__DisplayClass7_0.NativeFieldInfoPtr___9__2));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     Il2CppSystem.Func<Il2CppSystem.Reflection.ParameterInfo, Zenject.Internal.ReflectionTypeInfo.InjectParameterInfo> result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -923,7 +923,7 @@ namespace Zenject.Internal
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReflectionTypeAnalyzer.__c__DisplayClass7_1.NativeFieldInfoPtr_x));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     Il2CppSystem.Reflection.MethodInfo result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -1006,7 +1006,7 @@ namespace Zenject.Internal
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReflectionTypeAnalyzer.__c__DisplayClass8_0.NativeFieldInfoPtr_type));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     Il2CppSystem.Type result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -1082,7 +1082,7 @@ namespace Zenject.Internal
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReflectionTypeAnalyzer.__c__DisplayClass11_0.NativeFieldInfoPtr_c));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     Il2CppSystem.Reflection.ConstructorInfo result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
