@@ -55,10 +55,9 @@ namespace Zenject.Internal
         public static unsafe void AddCustomInjectAttribute<T>() where T : Il2CppSystem.Attribute
         {
             IntPtr exception;
-            void** param_0 = default;
             // Static method, so the instance pointer is zero. It takes no arguments, so the
             // argument block stays null.
-            IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.MethodInfoStoreGeneric_AddCustomInjectAttribute_Public_Static_Void_0<T>.Pointer, IntPtr.Zero, param_0, out exception);
+            IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.MethodInfoStoreGeneric_AddCustomInjectAttribute_Public_Static_Void_0<T>.Pointer, IntPtr.Zero, null, out exception);
             // Any exception raised natively is rethrown here as a managed exception before control
             // returns.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -102,10 +101,9 @@ namespace Zenject.Internal
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReflectionTypeAnalyzer.__c__DisplayClass5_0>.NativeClassPtr))
             {
                 IntPtr exception;
-                void** param_0 = default;
                 // Runs the native parameterless constructor on the new object. Without it the
                 // object keeps only its zeroed allocation.
-                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out exception);
+                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return;
             }
@@ -123,7 +121,7 @@ namespace Zenject.Internal
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(x);
                 // The returned pointer is valid only after the exception check below, since a
                 // faulting call gives no usable result.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass5_0.NativeMethodInfoPtr__GetPropertyInfos_b__1_Internal_InjectPropertyInfo_PropertyInfo_0, (IntPtr)this.Pointer, param_0, out exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass5_0.NativeMethodInfoPtr__GetPropertyInfos_b__1_Internal_InjectPropertyInfo_PropertyInfo_0, this.Pointer, param_0, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr = ret;
                 Zenject.Internal.ReflectionTypeInfo.InjectPropertyInfo result;
@@ -210,8 +208,7 @@ namespace Zenject.Internal
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReflectionTypeAnalyzer.__c__DisplayClass5_1>.NativeClassPtr))
             {
                 IntPtr exception;
-                void** param_0 = default;
-                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass5_1.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out exception);
+                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass5_1.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return;
             }
@@ -226,7 +223,7 @@ namespace Zenject.Internal
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(a);
                 // A bool comes back boxed, so the object is unboxed to read the value.
-                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass5_1.NativeMethodInfoPtr__GetPropertyInfos_b__2_Internal_Boolean_Type_0, (IntPtr)this.Pointer, param_0, out exception);
+                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass5_1.NativeMethodInfoPtr__GetPropertyInfos_b__2_Internal_Boolean_Type_0, this.Pointer, param_0, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The payload is read directly as a bool from the unboxed address.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(obj1);
@@ -297,8 +294,7 @@ namespace Zenject.Internal
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReflectionTypeAnalyzer.__c>.NativeClassPtr))
             {
                 IntPtr exception;
-                void** param_0 = default;
-                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out exception);
+                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return;
             }
@@ -341,7 +337,7 @@ namespace Zenject.Internal
                 IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(x);
-                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__GetPropertyInfos_b__5_0_Internal_Boolean_PropertyInfo_0, (IntPtr)this.Pointer, param_0, out exception);
+                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__GetPropertyInfos_b__5_0_Internal_Boolean_PropertyInfo_0, this.Pointer, param_0, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(obj1);
             }
@@ -384,7 +380,7 @@ namespace Zenject.Internal
                 IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(x);
-                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__GetFieldInfos_b__6_0_Internal_Boolean_FieldInfo_0, (IntPtr)this.Pointer, param_0, out exception);
+                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__GetFieldInfos_b__6_0_Internal_Boolean_FieldInfo_0, this.Pointer, param_0, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(obj1);
             }
@@ -423,7 +419,7 @@ namespace Zenject.Internal
                 IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(x);
-                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__GetMethodInfos_b__7_0_Internal_Boolean_MethodInfo_0, (IntPtr)this.Pointer, param_0, out exception);
+                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__GetMethodInfos_b__7_0_Internal_Boolean_MethodInfo_0, this.Pointer, param_0, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(obj1);
             }
@@ -462,7 +458,7 @@ namespace Zenject.Internal
                 IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(c);
-                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__TryGetInjectConstructor_b__11_0_Internal_Boolean_ConstructorInfo_0, (IntPtr)this.Pointer, param_0, out exception);
+                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__TryGetInjectConstructor_b__11_0_Internal_Boolean_ConstructorInfo_0, this.Pointer, param_0, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(obj1);
             }
@@ -501,7 +497,7 @@ namespace Zenject.Internal
                 IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(x);
-                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__TryGetInjectConstructor_b__11_1_Internal_Boolean_ConstructorInfo_0, (IntPtr)this.Pointer, param_0, out exception);
+                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__TryGetInjectConstructor_b__11_1_Internal_Boolean_ConstructorInfo_0, this.Pointer, param_0, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(obj1);
             }
@@ -540,7 +536,7 @@ namespace Zenject.Internal
                 IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(x);
-                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__TryGetInjectConstructor_b__11_2_Internal_Int32_ConstructorInfo_0, (IntPtr)this.Pointer, param_0, out exception);
+                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c.NativeMethodInfoPtr__TryGetInjectConstructor_b__11_2_Internal_Int32_ConstructorInfo_0, this.Pointer, param_0, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Same as the bool helpers, but the boxed payload is read as a 32-bit int.
                 return *(int*)IL2CPP.il2cpp_object_unbox(obj1);
@@ -614,8 +610,7 @@ namespace Zenject.Internal
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReflectionTypeAnalyzer.__c__DisplayClass6_0>.NativeClassPtr))
             {
                 IntPtr exception;
-                void** param_0 = default;
-                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out exception);
+                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return;
             }
@@ -629,7 +624,7 @@ namespace Zenject.Internal
                 IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(x);
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass6_0.NativeMethodInfoPtr__GetFieldInfos_b__1_Internal_InjectFieldInfo_FieldInfo_0, (IntPtr)this.Pointer, param_0, out exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass6_0.NativeMethodInfoPtr__GetFieldInfos_b__1_Internal_InjectFieldInfo_FieldInfo_0, this.Pointer, param_0, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr = ret;
                 Zenject.Internal.ReflectionTypeInfo.InjectFieldInfo result;
@@ -697,8 +692,7 @@ namespace Zenject.Internal
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReflectionTypeAnalyzer.__c__DisplayClass6_1>.NativeClassPtr))
             {
                 IntPtr exception;
-                void** param_0 = default;
-                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass6_1.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out exception);
+                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass6_1.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return;
             }
@@ -712,7 +706,7 @@ namespace Zenject.Internal
                 IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(a);
-                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass6_1.NativeMethodInfoPtr__GetFieldInfos_b__2_Internal_Boolean_Type_0, (IntPtr)this.Pointer, param_0, out exception);
+                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass6_1.NativeMethodInfoPtr__GetFieldInfos_b__2_Internal_Boolean_Type_0, this.Pointer, param_0, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(obj1);
             }
@@ -771,8 +765,7 @@ namespace Zenject.Internal
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReflectionTypeAnalyzer.__c__DisplayClass7_0>.NativeClassPtr))
             {
                 IntPtr exception;
-                void** param_0 = default;
-                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass7_0.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out exception);
+                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass7_0.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return;
             }
@@ -786,7 +779,7 @@ namespace Zenject.Internal
                 IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(x);
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass7_0.NativeMethodInfoPtr__GetMethodInfos_b__2_Internal_InjectParameterInfo_ParameterInfo_0, (IntPtr)this.Pointer, param_0, out exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass7_0.NativeMethodInfoPtr__GetMethodInfos_b__2_Internal_InjectParameterInfo_ParameterInfo_0, this.Pointer, param_0, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr = ret;
                 Zenject.Internal.ReflectionTypeInfo.InjectParameterInfo result;
@@ -883,8 +876,7 @@ namespace Zenject.Internal
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReflectionTypeAnalyzer.__c__DisplayClass7_1>.NativeClassPtr))
             {
                 IntPtr exception;
-                void** param_0 = default;
-                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass7_1.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out exception);
+                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass7_1.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return;
             }
@@ -898,7 +890,7 @@ namespace Zenject.Internal
                 IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(a);
-                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass7_1.NativeMethodInfoPtr__GetMethodInfos_b__1_Internal_Boolean_Type_0, (IntPtr)this.Pointer, param_0, out exception);
+                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass7_1.NativeMethodInfoPtr__GetMethodInfos_b__1_Internal_Boolean_Type_0, this.Pointer, param_0, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(obj1);
             }
@@ -955,8 +947,7 @@ namespace Zenject.Internal
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReflectionTypeAnalyzer.__c__DisplayClass8_0>.NativeClassPtr))
             {
                 IntPtr exception;
-                void** param_0 = default;
-                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass8_0.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out exception);
+                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass8_0.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return;
             }
@@ -970,7 +961,7 @@ namespace Zenject.Internal
                 IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(x);
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass8_0.NativeMethodInfoPtr__GetConstructorInfo_b__0_Internal_InjectParameterInfo_ParameterInfo_0, (IntPtr)this.Pointer, param_0, out exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass8_0.NativeMethodInfoPtr__GetConstructorInfo_b__0_Internal_InjectParameterInfo_ParameterInfo_0, this.Pointer, param_0, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr = ret;
                 Zenject.Internal.ReflectionTypeInfo.InjectParameterInfo result;
@@ -1038,8 +1029,7 @@ namespace Zenject.Internal
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReflectionTypeAnalyzer.__c__DisplayClass11_0>.NativeClassPtr))
             {
                 IntPtr exception;
-                void** param_0 = default;
-                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass11_0.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)this.Pointer, param_0, out exception);
+                IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass11_0.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return;
             }
@@ -1053,7 +1043,7 @@ namespace Zenject.Internal
                 IntPtr exception;
                 void** param_0 = stackalloc void*[1];
                 *(IntPtr*)param_0 = IL2CPP.Il2CppObjectBaseToPtr(a);
-                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass11_0.NativeMethodInfoPtr__TryGetInjectConstructor_b__3_Internal_Boolean_Type_0, (IntPtr)this.Pointer, param_0, out exception);
+                IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(ReflectionTypeAnalyzer.__c__DisplayClass11_0.NativeMethodInfoPtr__TryGetInjectConstructor_b__3_Internal_Boolean_Type_0, this.Pointer, param_0, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(obj1);
             }
