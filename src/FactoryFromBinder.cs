@@ -60,10 +60,9 @@ public class FactoryFromBinder<TParam1, TParam2, TContract> : FactoryFromBinderB
         *(ptr2) = IL2CPP.Il2CppObjectBaseToPtr(method);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromMethod_Public_ConditionCopyNonLazyBinder_Func_4_DiContainer_TParam1_TParam2_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        IntPtr intPtr2 = intPtr;
         // A zero result maps to null; otherwise a new wrapper is made over the returned pointer,
         // so repeated calls give distinct managed objects.
-        return (intPtr == IntPtr.Zero) ? null : new ConditionCopyNonLazyBinder(intPtr2);
+        return (intPtr == IntPtr.Zero) ? null : new ConditionCopyNonLazyBinder(intPtr);
     }
 
     [CallerCount(0)]
@@ -89,8 +88,7 @@ public class FactoryFromBinder<TParam1, TParam2, TContract> : FactoryFromBinderB
         *(ptr2) = IL2CPP.Il2CppObjectBaseToPtr(subIdentifier);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromSubContainerResolve_Public_FactorySubContainerBinder_3_TParam1_TParam2_TContract_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        IntPtr intPtr2 = intPtr;
-        return (intPtr == IntPtr.Zero) ? null : new FactorySubContainerBinder<TParam1, TParam2, TContract>(intPtr2);
+        return (intPtr == IntPtr.Zero) ? null : new FactorySubContainerBinder<TParam1, TParam2, TContract>(intPtr);
     }
 
     static FactoryFromBinder()
@@ -158,8 +156,7 @@ public class FactoryFromBinder<TParam1, TParam2, TContract> : FactoryFromBinderB
             *(ptr2) = IL2CPP.Il2CppObjectBaseToPtr(container);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromMethod_b__0_Internal_IProvider_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr intPtr2 = intPtr;
-            return (intPtr == IntPtr.Zero) ? null : new IProvider(intPtr2);
+            return (intPtr == IntPtr.Zero) ? null : new IProvider(intPtr);
         }
 
         static unsafe __c__DisplayClass1_0()
@@ -253,8 +250,7 @@ public class FactoryFromBinder<TParam1, TParam2, TContract> : FactoryFromBinderB
                 // The static value is copied out into a local; a zero pointer means the field has
                 // not yet been set.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &intPtr);
-                IntPtr intPtr2 = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : new FactoryFromBinder<TParam1, TParam2, TContract>.__c__2<TSubFactory>(intPtr2);
+                return (intPtr == IntPtr.Zero) ? null : new FactoryFromBinder<TParam1, TParam2, TContract>.__c__2<TSubFactory>(intPtr);
             }
             set
             {
@@ -269,8 +265,7 @@ public class FactoryFromBinder<TParam1, TParam2, TContract> : FactoryFromBinderB
             {
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__2_0, &intPtr);
-                IntPtr intPtr2 = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Action<ConcreteBinderGeneric<IFactory<TParam1, TParam2, TContract>>>(intPtr2);
+                return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Action<ConcreteBinderGeneric<IFactory<TParam1, TParam2, TContract>>>(intPtr);
             }
             set
             {

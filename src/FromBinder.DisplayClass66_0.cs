@@ -86,12 +86,11 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			IntPtr exception = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentsSibling_b__1_Internal_IEnumerable_1_Object_InjectContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Object> result;
 			// A null native result stays null; only a non-zero pointer is wrapped.
 			if (intPtr != IntPtr.Zero)
 			{
-				Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Object> val = new Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Object>(intPtr2);
+				Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Object> val = new Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Object>(intPtr);
 				result = val;
 			}
 			else

@@ -72,12 +72,11 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			IntPtr exception = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentInHierarchy_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr2 = intPtr;
 			IProvider result;
 			// A zero return becomes null rather than a wrapper.
 			if (intPtr != IntPtr.Zero)
 			{
-				IProvider val = new IProvider(intPtr2);
+				IProvider val = new IProvider(intPtr);
 				result = val;
 			}
 			else

@@ -90,12 +90,11 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			IntPtr exception = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentInHierarchy_b__1_Internal_IEnumerable_1_Object_InjectContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Object> result;
 			// Only a non-zero result is wrapped; otherwise null is returned.
 			if (intPtr != IntPtr.Zero)
 			{
-				Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Object> val = new Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Object>(intPtr2);
+				Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Object> val = new Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Object>(intPtr);
 				result = val;
 			}
 			else
@@ -117,12 +116,11 @@ public partial class FromBinder : ScopeConcreteIdArgConditionCopyNonLazyBinder
 			// Invokes the native lambda that maps a GameObject to a Component.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentInHierarchy_b__2_Internal_Component_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr2 = intPtr;
 			Component result;
 			// A zero native result means no Component, and it is returned as null.
 			if (intPtr != IntPtr.Zero)
 			{
-				Component val = new Component(intPtr2);
+				Component val = new Component(intPtr);
 				result = val;
 			}
 			else

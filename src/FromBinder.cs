@@ -146,7 +146,7 @@ namespace Zenject
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromScriptableObjectResourceInternal_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero return from the native call maps to null, so callers see no wrapper
                 // around a null provider pointer.
-                IntPtr intPtr2 = intPtr; return (intPtr == IntPtr.Zero) ? null : new IProvider(intPtr2);
+                return (intPtr == IntPtr.Zero) ? null : new IProvider(intPtr);
             }
         }
 
@@ -198,7 +198,7 @@ namespace Zenject
                 ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(type);
                 IntPtr exception = IntPtr.Zero;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromResource_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr intPtr2 = intPtr; return (intPtr == IntPtr.Zero) ? null : new IProvider(intPtr2);
+                return (intPtr == IntPtr.Zero) ? null : new IProvider(intPtr);
             }
         }
 
@@ -246,7 +246,7 @@ namespace Zenject
                 ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(type);
                 IntPtr exception = IntPtr.Zero;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromResources_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr intPtr2 = intPtr; return (intPtr == IntPtr.Zero) ? null : new IProvider(intPtr2);
+                return (intPtr == IntPtr.Zero) ? null : new IProvider(intPtr);
             }
         }
 
@@ -301,7 +301,7 @@ namespace Zenject
                 ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(concreteType);
                 IntPtr exception = IntPtr.Zero;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentInChildren_b__0_Internal_IProvider_DiContainer_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception); Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr intPtr2 = intPtr; return (intPtr == IntPtr.Zero) ? null : new IProvider(intPtr2);
+                return (intPtr == IntPtr.Zero) ? null : new IProvider(intPtr);
             }
         }
 
